@@ -1013,11 +1013,10 @@ namespace TwoCamerasTest
                 if (checkBox1.Checked) t.traversable = true;
                 else t.traversable = false;
                 bool InsertStart = false;
-                // Windows paths ignore case, so this is the file IdentifyTiles reads as
-                // database.txt.
-                if (File.Exists("Database.txt"))
+                // The same file IdentifyTiles reads.
+                if (File.Exists("database.txt"))
                 {
-                    String check = File.ReadAllText("Database.txt");
+                    String check = File.ReadAllText("database.txt");
 
                     List<DB> pfObjectsList = JsonConvert.DeserializeObject<List<DB>>(check);
 
@@ -1034,7 +1033,7 @@ namespace TwoCamerasTest
                     InsertStart = true;
                 }
 
-                using (StreamWriter sw = new StreamWriter("Database.txt"))
+                using (StreamWriter sw = new StreamWriter("database.txt"))
                 {
                     if (InsertStart) sw.WriteLine("[");
                     sw.Write(op);
