@@ -1604,13 +1604,13 @@ namespace TwoCamerasTest
                     }
 
                     // Converts the marker's pixels to a 1-based column and row, and ExtraD is then
-                    // the list index. A position off the map indexes past isTraversable and lands
-                    // in the catch below.
+                    // the list index. A position off the map, above or below included, indexes
+                    // outside isTraversable and lands in the catch below.
                     double d = Math.Ceiling((double)(pictureBox5.Location.X / HorizontalBLock));
 d += 1;
 double y = Math.Ceiling((double)(pictureBox5.Location.Y / VerticalBLock));
 y += 1;
-                    double ExtraD = d * NumberpfBlocks - (NumberpfBlocks - y) - 1;
+                    double ExtraD = (y < 1 || y > NumberpfBlocks) ? -1 : d * NumberpfBlocks - (NumberpfBlocks - y) - 1;
                     DestinationPaintXTemp[YY] = (int)d-1;
                     DestinationPaintYTemp[YY] = (int)y-1;
                     YY++;
@@ -1672,7 +1672,7 @@ y += 1;
                     d += 1;
                     double y = Math.Ceiling((double)(pictureBox5.Location.Y / VerticalBLock));
                     y += 1;
-                    double ExtraD = d * NumberpfBlocks - (NumberpfBlocks - y) - 1;
+                    double ExtraD = (y < 1 || y > NumberpfBlocks) ? -1 : d * NumberpfBlocks - (NumberpfBlocks - y) - 1;
                     DestinationPaintXTemp[YY] = (int)d - 1;
                     DestinationPaintYTemp[YY] = (int)y - 1;
                     YY++;
@@ -2007,7 +2007,7 @@ y += 1;
             int StateY = (int)(EndPath % NumberpfBlocks);
             label3.Text = "";
             if (OverallTilesVisited == 0) return;
-            for (int i = 0; i < OverallTilesToBeVisited; i++)
+            for (int i = 0; i < OverallTilesVisited; i++)
             {
                 // x * N + y, the same list index used for isTraversable elsewhere.
                 double GridCheck = DestinationPaintX[i] * NumberpfBlocks + DestinationPaintY[i];

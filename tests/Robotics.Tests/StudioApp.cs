@@ -52,7 +52,6 @@ namespace Robotics.Tests
             thread.IsBackground = true;
             thread.Start();
             if (!ready.WaitOne(60000)) throw new TimeoutException("MainForm did not load");
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => TestFolder.EndHelpers();
         }
 
         public void Run(Action action)
@@ -109,6 +108,46 @@ namespace Robotics.Tests
                 timer.Start();
             });
             Call(handler);
+        }
+
+        /// <summary>Builds database.txt through the tile library (S7): "Floor", traversable, and "Wall".</summary>
+        public void BuildLibrary()
+        {
+            File.Delete(Path.Combine(RunFolder, "database.txt"));
+            foreach (char kind in ".#")
+            {
+                CallChoosing("metroButton3_Click", Maps.Save(Maps.Tile(kind), NewFile()));
+                Run(() =>
+                {
+                    Field<TextBox>("textBox2").Text = kind == '#' ? "Wall" : "Floor";
+                    Field<CheckBox>("checkBox1").Checked = kind != '#';
+                });
+                Call("metroButton4_Click");
+            }
+        }
+
+        /// <summary>Loads a map made of rows (S4) and recognizes it with n tiles a side (S5).</summary>
+        public void Recognize(int n, string rows)
+        {
+            if (!File.Exists(Path.Combine(RunFolder, "database.txt"))) BuildLibrary();
+            CallChoosing("metroButton5_Click", Maps.Save(Maps.Grid(n, rows), NewFile()));
+            Run(() => Field<NumericUpDown>("numericUpDown1").Value = n);
+            Call("metroButton8_Click");
+        }
+
+        /// <summary>Recognizes the map, picks the start and end tiles (S9) and draws the path (S10).</summary>
+        public void DrawPath(int n, string rows, int startX, int startY, int endX, int endY)
+        {
+            Recognize(n, rows);
+            SetField("Orientation", 1);
+            Call("pictureBox1_Click", TileClick(startX, startY));
+            Call("pictureBox1_Click", TileClick(endX, endY, MouseButtons.Right));
+            Call("metroButton6_Click");
+        }
+
+        public string NewFile()
+        {
+            return Path.Combine(RunFolder, Guid.NewGuid().ToString("N") + ".png");
         }
 
         static IEnumerable<Control> All(Control parent)

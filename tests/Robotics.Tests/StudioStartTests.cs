@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Robotics.Tests
 {
+    [Collection("Studio")]
     public class StudioStartTests
     {
         [Fact]
