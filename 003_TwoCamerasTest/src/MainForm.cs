@@ -2234,8 +2234,8 @@ y += 1;
                         if (Changes[j, i] != 1)
                         {
                             Changes[j, i] = 1;
-                            DestinationPaintX[OverallTilesVisited] = j;
-                            DestinationPaintY[OverallTilesVisited] = i;
+                            DestinationPaintX[OverallTilesVisited] = i;
+                            DestinationPaintY[OverallTilesVisited] = j;
                             OverallTilesVisited++;
                         }
                     }
