@@ -118,6 +118,44 @@ namespace MetroFramework.Controls
         public bool UseStyleColors { get; set; }
     }
 
+    public class MetroCheckBox : CheckBox
+    {
+        public MetroColorStyle Style { get; set; }
+        public MetroThemeStyle Theme { get; set; }
+        public bool UseCustomBackColor { get; set; }
+        public bool UseCustomForeColor { get; set; }
+        public bool UseSelectable { get; set; }
+        public bool UseStyleColors { get; set; }
+    }
+
+    public class MetroTextBox : TextBox
+    {
+        public MetroTextBox() { CustomButton = new MetroButton(); }
+        /// <summary>The optional button inside the box; it is created but never shown.</summary>
+        public MetroButton CustomButton { get; private set; }
+        public MetroColorStyle Style { get; set; }
+        public MetroThemeStyle Theme { get; set; }
+        public bool UseSelectable { get; set; }
+        public System.Drawing.Color WaterMarkColor { get; set; }
+        public System.Drawing.Font WaterMarkFont { get; set; }
+    }
+
+    public class MetroTrackBar : TrackBar
+    {
+        public new event ScrollEventHandler Scroll;
+
+        protected override void OnScroll(System.EventArgs e)
+        {
+            base.OnScroll(e);
+            Scroll?.Invoke(this, new ScrollEventArgs(ScrollEventType.ThumbPosition, Value));
+        }
+
+        public MetroColorStyle Style { get; set; }
+        public MetroThemeStyle Theme { get; set; }
+        public bool UseCustomBackColor { get; set; }
+        public bool UseSelectable { get; set; }
+    }
+
     public class MetroComboBox : ComboBox
     {
         public MetroColorStyle Style { get; set; }
@@ -129,3 +167,8 @@ namespace MetroFramework.Controls
         public bool UseStyleColors { get; set; }
     }
 }
+
+// Form4 imports these two namespaces but calls nothing in them; a namespace exists only with a type.
+namespace MetroFramework.Drawing { static class NamespaceMarker { } }
+
+namespace MetroFramework.Components { static class NamespaceMarker { } }

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using System.IO.Ports;
 using System.Security.Cryptography;
-using WindowScrape;
 
 namespace DallaTra {
     public partial class Form4 : MetroFramework.Forms.MetroForm {
