@@ -142,6 +142,12 @@ namespace MetroFramework.Controls
 
     public class MetroTrackBar : TrackBar
     {
+        public MetroTrackBar()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            Maximum = 100;
+        }
+
         public new event ScrollEventHandler Scroll;
 
         protected override void OnScroll(System.EventArgs e)

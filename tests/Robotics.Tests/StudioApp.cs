@@ -1,34 +1,25 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using TwoCamerasTest;
 
 namespace Robotics.Tests
 {
     /// <summary>
-    /// The studio as Program runs it: MainForm in Application.Run on its own UI thread, started in
-    /// a scratch run folder with the stand-ins on PATH and one camera reading camera.png. Message
-    /// boxes are answered by Answer and kept in Messages.
+    /// The studio as Program runs it: MainForm in Application.Run, started in a scratch run folder
+    /// with the stand-ins on PATH and one camera reading camera.png.
     /// </summary>
-    sealed class StudioApp
+    sealed class StudioApp : FormApp<MainForm>
     {
         static StudioApp instance;
         public static StudioApp Instance { get { return instance ?? (instance = new StudioApp()); } }
 
-        public readonly string RunFolder;
         public readonly string CameraFile;
-        public MainForm Form;
-        public readonly List<string> Messages = new List<string>();
-        public Func<string, DialogResult> Answer = text => DialogResult.OK;
 
-        StudioApp()
+        StudioApp() : base(TestFolder.Create())
         {
-            RunFolder = TestFolder.Create();
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             Directory.CreateDirectory(Path.Combine(RunFolder, "templates"));
             File.Copy(Path.Combine(bin, "templates", "applicationhost.config"), Path.Combine(RunFolder, "templates", "applicationhost.config"));
@@ -38,76 +29,7 @@ namespace Robotics.Tests
             Maps.Save(Maps.Grid(3, "..."), CameraFile);
             Environment.SetEnvironmentVariable("AFORGE_CAMERAS", CameraFile);
             TestFolder.UseStubs();
-            MetroFramework.MetroMessageBox.Reply = text => { lock (Messages) Messages.Add(text); return Answer(text); };
-
-            var ready = new ManualResetEvent(false);
-            var thread = new Thread(() =>
-            {
-                Directory.SetCurrentDirectory(RunFolder);
-                Form = new MainForm();
-                Form.Load += (s, e) => ready.Set();
-                Application.Run(Form);
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            if (!ready.WaitOne(60000)) throw new TimeoutException("MainForm did not load");
-        }
-
-        public void Run(Action action)
-        {
-            Exception failure = null;
-            Form.Invoke((MethodInvoker)(() =>
-            {
-                Directory.SetCurrentDirectory(RunFolder);
-                try { action(); }
-                catch (Exception e) { failure = e is TargetInvocationException ? e.InnerException : e; }
-            }));
-            if (failure != null) throw new Exception("studio: " + failure.Message, failure);
-        }
-
-        public T Run<T>(Func<T> read)
-        {
-            T value = default(T);
-            Run(() => { value = read(); });
-            return value;
-        }
-
-        /// <summary>Calls a private handler of MainForm as its control would.</summary>
-        public void Call(string handler, EventArgs e = null)
-        {
-            Run(() => typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { null, e ?? EventArgs.Empty }));
-        }
-
-        public T Field<T>(string name)
-        {
-            return Run(() => (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form));
-        }
-
-        public void SetField(string name, object value)
-        {
-            Run(() => typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, value));
-        }
-
-        public string LastMessage { get { lock (Messages) return Messages.LastOrDefault(); } }
-
-        /// <summary>Calls a handler that opens openFileDialog1 and picks file in the dialog.</summary>
-        public void CallChoosing(string handler, string file)
-        {
-            Run(() =>
-            {
-                var timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                    if (dialog == null) return;
-                    timer.Stop();
-                    All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.Parent == dialog).Text = file;
-                    All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
-                };
-                timer.Start();
-            });
-            Call(handler);
+            Start(() => new MainForm(), false);
         }
 
         /// <summary>Builds database.txt through the tile library (S7): "Floor", traversable, and "Wall".</summary>
@@ -148,15 +70,6 @@ namespace Robotics.Tests
         public string NewFile()
         {
             return Path.Combine(RunFolder, Guid.NewGuid().ToString("N") + ".png");
-        }
-
-        static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
         }
 
         /// <summary>A click or mouse event at the centre of tile (x, y) of pictureBox1.</summary>

@@ -84,7 +84,7 @@ namespace Robotics.Tests
             Assert.Equal(new[] { 0, 0 }, studio.Field<int[]>("DestinationPaintX").Take(2));
             Assert.Equal(new[] { 1, 2 }, studio.Field<int[]>("DestinationPaintY").Take(2));
             studio.Call("metroButton12_Click");
-            Assert.Equal("The last tile of the designed route is not the destination tile", studio.LastMessage);
+            Assert.Equal("The last tile of the designed route is not the destination tile", Boxes.Last);
 
             // At the top of the scale no change counts.
             studio.Run(() => studio.Field<TrackBar>("trackBar1").Value = 100);
@@ -101,10 +101,10 @@ namespace Robotics.Tests
             CameraMap();
             Monitor(1, 0, 2, 0);
             studio.Call("metroButton12_Click");
-            Assert.Equal("The path contains one or more non-traversable tiles", studio.LastMessage);
+            Assert.Equal("The path contains one or more non-traversable tiles", Boxes.Last);
             Monitor(0, 1, 2, 0);
             studio.Call("metroButton12_Click");
-            Assert.Equal("The first tile of the designed route does not much the starting point", studio.LastMessage);
+            Assert.Equal("The first tile of the designed route does not much the starting point", Boxes.Last);
         }
 
         [Fact]

@@ -33,7 +33,7 @@ namespace Robotics.Tests
             File.Delete(Path.Combine(studio.RunFolder, "database.txt"));
             studio.CallChoosing("metroButton5_Click", Maps.Save(Maps.Grid(3, "..."), studio.NewFile()));
             studio.Call("metroButton8_Click");
-            Assert.Equal("No available database", studio.LastMessage);
+            Assert.Equal("No available database", Boxes.Last);
         }
 
         [Fact]
@@ -51,7 +51,7 @@ namespace Robotics.Tests
             studio.CallChoosing("metroButton3_Click", Maps.Save(Maps.Tile('#'), studio.NewFile()));
             studio.Run(() => studio.Field<TextBox>("textBox2").Text = "");
             studio.Call("metroButton4_Click");
-            Assert.Equal("Please Enter a Textual Description", studio.LastMessage);
+            Assert.Equal("Please Enter a Textual Description", Boxes.Last);
 
             studio.Run(() => studio.Field<TextBox>("textBox2").Text = "Brick");
             studio.Call("metroButton4_Click");

@@ -53,7 +53,7 @@ namespace Robotics.Tests
         public void DrawPathToAWalledInTileSaysNoPath()
         {
             studio.DrawPath(3, "..#/.#./#..", 0, 0, 2, 2);
-            Assert.Equal("No available path", studio.LastMessage);
+            Assert.Equal("No available path", Boxes.Last);
         }
 
         [Fact]
@@ -77,10 +77,10 @@ namespace Robotics.Tests
             Point start = studio.Run(() => studio.Field<PictureBox>("pictureBox5").Location);
             foreach (string typed in new[] { "RIGHT UP ", "UP ", "RIGHT RIGHT UP UP UP " })
             {
-                studio.Messages.Clear();
+                Boxes.Messages.Clear();
                 studio.Run(() => studio.Field<TextBox>("label3").Text = typed);
                 studio.Call("metroButton7_Click");
-                Assert.Equal("The path contains one or more non-traversable tiles", studio.LastMessage);
+                Assert.Equal("The path contains one or more non-traversable tiles", Boxes.Last);
                 Assert.Equal(start, studio.Run(() => studio.Field<PictureBox>("pictureBox5").Location));
                 Assert.Equal(1, studio.Field<int>("Orientation"));
             }
@@ -122,12 +122,12 @@ namespace Robotics.Tests
         {
             studio.DrawPath(3, Walled, 0, 0, 2, 0);
             Manual(0, 1);
-            Assert.StartsWith("Starting Point is not correct!", studio.LastMessage);
-            studio.Answer = text => DialogResult.No;
+            Assert.StartsWith("Starting Point is not correct!", Boxes.Last);
+            Boxes.Answer = text => DialogResult.No;
             Manual(0, 0, 1, 1, 1, 2, 0, 1, 0, 0);
-            studio.Answer = text => DialogResult.OK;
+            Boxes.Answer = text => DialogResult.OK;
             // (1, 1) is a wall and (1, 2) a diagonal jump; the repeat of (0, 0) was refused.
-            Assert.Equal("Add again this tile on the list?", studio.LastMessage);
+            Assert.Equal("Add again this tile on the list?", Boxes.Last);
             Assert.Equal(2, studio.Field<int>("OverallTilesVisited"));
             studio.Call("metroButton10_Click_1");
             Assert.Equal(0, studio.Field<int>("OverallTilesVisited"));
@@ -160,7 +160,7 @@ namespace Robotics.Tests
             studio.DrawPath(3, Walled, 0, 0, 2, 0);
             Manual(0, 0, 0, 1);
             studio.Call("metroButton12_Click");
-            Assert.Equal("The last tile of the designed route is not the destination tile", studio.LastMessage);
+            Assert.Equal("The last tile of the designed route is not the destination tile", Boxes.Last);
         }
 
         [Fact]

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Robotics.Tests
+{
+    /// <summary>Message boxes answered by Answer, their texts kept in Messages.</summary>
+    static class Boxes
+    {
+        public static readonly List<string> Messages = new List<string>();
+        public static Func<string, DialogResult> Answer = text => DialogResult.OK;
+
+        static Boxes()
+        {
+            MetroFramework.MetroMessageBox.Reply = text => { lock (Messages) Messages.Add(text); return Answer(text); };
+        }
+
+        public static void Use() { }
+
+        public static string Last { get { lock (Messages) return Messages.LastOrDefault(); } }
+    }
+
+    /// <summary>
+    /// A form as its program shows it, on its own UI thread in a scratch run folder; its private
+    /// handlers are called as its controls would call them.
+    /// </summary>
+    class FormApp<TForm> where TForm : Form
+    {
+        public readonly string RunFolder;
+        public TForm Form;
+
+        protected FormApp(string runFolder)
+        {
+            RunFolder = runFolder;
+            Boxes.Use();
+        }
+
+        protected void Start(Func<TForm> create, bool dialog)
+        {
+            var ready = new ManualResetEvent(false);
+            var thread = new Thread(() =>
+            {
+                Directory.SetCurrentDirectory(RunFolder);
+                Form = create();
+                Form.Load += (s, e) => ready.Set();
+                if (dialog) Form.ShowDialog();
+                else Application.Run(Form);
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            if (!ready.WaitOne(60000)) throw new TimeoutException(typeof(TForm).Name + " did not load");
+        }
+
+        public void Run(Action action)
+        {
+            Exception failure = null;
+            Form.Invoke((MethodInvoker)(() =>
+            {
+                Directory.SetCurrentDirectory(RunFolder);
+                try { action(); }
+                catch (Exception e) { failure = e is TargetInvocationException ? e.InnerException : e; }
+            }));
+            if (failure != null) throw new Exception(typeof(TForm).Name + ": " + failure.Message, failure);
+        }
+
+        public T Run<T>(Func<T> read)
+        {
+            T value = default(T);
+            Run(() => { value = read(); });
+            return value;
+        }
+
+        /// <summary>Calls a private handler as its control (the field named sender) would.</summary>
+        public void Call(string handler, EventArgs e = null, string sender = null)
+        {
+            Run(() => typeof(TForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Form, new object[] { sender == null ? null : Field<object>(sender), e ?? EventArgs.Empty }));
+        }
+
+        public T Field<T>(string name)
+        {
+            return Run(() => (T)typeof(TForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form));
+        }
+
+        public void SetField(string name, object value)
+        {
+            Run(() => typeof(TForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, value));
+        }
+
+        /// <summary>Calls a handler that opens a file dialog and picks file in it.</summary>
+        public void CallChoosing(string handler, string file)
+        {
+            Run(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != Form);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.Parent == dialog).Text = file;
+                    All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save").PerformClick();
+                };
+                timer.Start();
+            });
+            Call(handler);
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+    }
+}
