@@ -39,27 +39,55 @@ namespace Robotics.Tests
             Boxes.Use();
         }
 
-        protected void Start(Func<TForm> create, bool dialog)
+        /// <summary>
+        /// One UI thread serves every form, as in one program: WinForms under Mono posts
+        /// background-worker progress to the first UI thread it meets.
+        /// </summary>
+        static Control ui;
+
+        static void StartUiThread()
         {
+            if (ui != null) return;
             var ready = new ManualResetEvent(false);
             var thread = new Thread(() =>
             {
-                Directory.SetCurrentDirectory(RunFolder);
-                Form = create();
-                Form.Load += (s, e) => ready.Set();
-                if (dialog) Form.ShowDialog();
-                else Application.Run(Form);
+                ui = new Control();
+                ui.CreateControl();
+                ready.Set();
+                Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
+            ready.WaitOne();
+        }
+
+        /// <summary>Shows the form the way its program does: as a dialog, or as the main window.</summary>
+        protected void Start(Func<TForm> create, bool dialog)
+        {
+            StartUiThread();
+            var ready = new ManualResetEvent(false);
+            Exception failure = null;
+            ui.BeginInvoke((MethodInvoker)(() =>
+            {
+                try
+                {
+                    Directory.SetCurrentDirectory(RunFolder);
+                    Form = create();
+                    Form.Load += (s, e) => ready.Set();
+                    if (dialog) Form.ShowDialog();
+                    else Form.Show();
+                }
+                catch (Exception e) { failure = e; ready.Set(); }
+            }));
             if (!ready.WaitOne(60000)) throw new TimeoutException(typeof(TForm).Name + " did not load");
+            if (failure != null) throw new Exception(typeof(TForm).Name + ": " + failure.Message, failure);
         }
 
         public void Run(Action action)
         {
             Exception failure = null;
-            Form.Invoke((MethodInvoker)(() =>
+            ui.Invoke((MethodInvoker)(() =>
             {
                 Directory.SetCurrentDirectory(RunFolder);
                 try { action(); }
@@ -100,7 +128,7 @@ namespace Robotics.Tests
                 var timer = new System.Windows.Forms.Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != Form);
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
                     if (dialog == null) return;
                     timer.Stop();
                     All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.Parent == dialog).Text = file;

@@ -5,7 +5,6 @@ using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using AForge.Controls;
-using TwoCamerasTest;
 using Xunit;
 
 namespace Robotics.Tests
@@ -137,17 +136,10 @@ namespace Robotics.Tests
         [Fact]
         public void ClosingStopsTheCamera()
         {
-            VideoSourcePlayer player = null;
-            studio.Run(() =>
-            {
-                var second = new MainForm();
-                second.Show();
-                player = (VideoSourcePlayer)typeof(MainForm).GetField("videoSourcePlayer1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(second);
-                typeof(MainForm).GetMethod("metroButton1_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(second, new object[] { null, EventArgs.Empty });
-            });
-            Assert.True(studio.Run(() => player.IsRunning));
-            studio.Run(() => player.FindForm().Close());
-            Assert.False(studio.Run(() => player.IsRunning));
+            studio.Call("metroButton1_Click");
+            Assert.True(studio.Run(() => studio.Field<VideoSourcePlayer>("videoSourcePlayer1").IsRunning));
+            studio.Call("MainForm_FormClosing", new FormClosingEventArgs(CloseReason.UserClosing, false));
+            Assert.False(studio.Run(() => studio.Field<VideoSourcePlayer>("videoSourcePlayer1").IsRunning));
         }
     }
 }

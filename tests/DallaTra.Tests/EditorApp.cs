@@ -4,6 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DallaTra;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Robotics.Tests
 {
     /// <summary>
