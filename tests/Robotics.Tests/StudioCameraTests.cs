@@ -98,9 +98,10 @@ namespace Robotics.Tests
         public void EvaluateRefusesWallsAndAWrongFirstTile()
         {
             CameraMap();
-            Monitor(1, 0, 2, 0);
+            Monitor(0, 1, 1, 1, 1, 0);
             studio.Call("metroButton12_Click");
             Assert.Equal("The path contains one or more non-traversable tiles", Boxes.Last);
+            // Only the new route's two tiles count, not the walls left from the longer run.
             Monitor(0, 1, 2, 0);
             studio.Call("metroButton12_Click");
             Assert.Equal("The first tile of the designed route does not much the starting point", Boxes.Last);

@@ -73,10 +73,10 @@ namespace Robotics.Tests
         [Fact]
         public void DriveReportsAWallAndLeavingTheMap()
         {
-            studio.DrawPath(3, Walled, 0, 0, 2, 0);
-            Point start = studio.Run(() => studio.Field<PictureBox>("pictureBox5").Location);
-            foreach (string typed in new[] { "RIGHT UP ", "UP ", "RIGHT RIGHT UP UP UP " })
+            foreach (var (map, typed) in new[] { (Walled, "RIGHT UP "), ("", "UP "), ("", "RIGHT RIGHT UP UP UP "), ("", "LEFT UP ") })
             {
+                studio.DrawPath(3, map, 0, 0, 2, 0);
+                Point start = studio.Run(() => studio.Field<PictureBox>("pictureBox5").Location);
                 Boxes.Messages.Clear();
                 studio.Run(() => studio.Field<TextBox>("label3").Text = typed);
                 studio.Call("metroButton7_Click");
