@@ -14,13 +14,11 @@ namespace MetroFramework
     public enum MetroComboBoxSize { Small, Medium, Tall }
 
     /// <summary>
-    /// Shows a WinForms message box. A test may set Reply to answer without a window; Shown then
-    /// keeps the text of the last message.
+    /// Shows a WinForms message box. A test may set Reply to answer without a window.
     /// </summary>
     public static class MetroMessageBox
     {
         public static System.Func<string, DialogResult> Reply;
-        public static string Shown;
 
         public static DialogResult Show(IWin32Window owner, string text)
         {
@@ -39,7 +37,6 @@ namespace MetroFramework
 
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            Shown = text;
             if (Reply != null) return Reply(text);
             return MessageBox.Show(owner, text, caption, buttons, icon);
         }
