@@ -11,6 +11,12 @@ namespace Robotics.Tests
     {
         public const int Size = 60;
 
+        /// <summary>
+        /// 3 x 3, a wall in the middle column and open along the bottom: from (0, 0) to (2, 0) the
+        /// route goes down, across and up.
+        /// </summary>
+        public const string Walled = ".#./.#./...";
+
         public static Bitmap Tile(char kind)
         {
             var tile = new Bitmap(Size, Size);

@@ -13,7 +13,7 @@ namespace Robotics.Tests
     [Collection("Studio")]
     public class StudioCameraTests
     {
-        const string Walled = ".#./.#./...";
+        const string Walled = Maps.Walled;
         readonly StudioApp studio = StudioApp.Instance;
 
         static void WaitFor(Func<bool> done)

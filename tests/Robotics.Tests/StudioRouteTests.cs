@@ -10,9 +10,7 @@ namespace Robotics.Tests
     [Collection("Studio")]
     public class StudioRouteTests
     {
-        // A wall in the middle column, open along the bottom: from (0, 0) to (2, 0) the route goes
-        // down, across and up.
-        const string Walled = ".#./.#./...";
+        const string Walled = Maps.Walled;
         readonly StudioApp studio = StudioApp.Instance;
 
         string Commands { get { return studio.Run(() => studio.Field<TextBox>("label3").Text); } }
