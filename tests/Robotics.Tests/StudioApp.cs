@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using TwoCamerasTest;
 
@@ -77,8 +76,8 @@ namespace Robotics.Tests
         {
             return Run(() =>
             {
-                var box = (PictureBox)typeof(MainForm).GetField("pictureBox1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
-                int n = (int)typeof(MainForm).GetField("NumberpfBlocks", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+                var box = Field<PictureBox>("pictureBox1");
+                int n = Field<int>("NumberpfBlocks");
                 double w = box.Width / n, h = box.Height / n;
                 return new MouseEventArgs(button, 1, (int)(x * w + w / 2), (int)(y * h + h / 2), 0);
             });
