@@ -1135,8 +1135,8 @@ namespace TwoCamerasTest
                 else
                 {
                     Bitmap SelectEditPath = new Bitmap(pictureBox1.Image);
-                    double HorizontalBLock2 = pictureBox1.Width / NumberpfBlocks;
-                    double VerticalBLock2 = pictureBox1.Height / NumberpfBlocks;
+                    double VerticalBLock2 = pictureBox1.Width / NumberpfBlocks;
+                    double HorizontalBLock2 = pictureBox1.Height / NumberpfBlocks;
 
                     k = Math.Ceiling((double)coordinates.X / VerticalBLock2);
                     if (k == 0) k = 1;
@@ -2112,7 +2112,7 @@ y += 1;
                         {
                             pictureBox14.Image = pictureBox17.Image;
                             int RandomStop = YY + r.Next(YY);
-                            label3.Text = QuotesScore[r.Next(4)] + System.Environment.NewLine + "You are only " + X + " tiles away from the optimum solution. Let's revisit your route and slightly modify your decision about a tile located no longer than " + RandomStop + " tiles away from the begining. The tile dipicts:"+TextualDescriptor[YY];
+                            label3.Text = QuotesScore[r.Next(4)] + System.Environment.NewLine + "You are only " + X + " tiles away from the optimum solution. Let's revisit your route and slightly modify your decision about a tile located no longer than " + RandomStop + " tiles away from the begining. The tile dipicts:"+TextualDescriptor[DestinationPaintX[YY] * NumberpfBlocks + DestinationPaintY[YY]];
                         }
                         if (Step == 4)
                         {

@@ -119,11 +119,21 @@ namespace Robotics.Tests
         public void ManualRouteStartsAtTheStartTakesSideNeighboursAndAsksOnRepeats()
         {
             studio.DrawPath(3, Walled, 0, 0, 2, 0);
-            Manual(0, 1);
-            Assert.StartsWith("Starting Point is not correct!", Boxes.Last);
-            Boxes.Answer = text => DialogResult.No;
-            Manual(0, 0, 1, 1, 1, 2, 0, 1, 0, 0);
-            Boxes.Answer = text => DialogResult.OK;
+            // On a box that is not square a click takes the tile under the pointer.
+            Size square = studio.Run(() => studio.Field<PictureBox>("pictureBox1").Size);
+            studio.Run(() => studio.Field<PictureBox>("pictureBox1").Size = new Size(600, 300));
+            try
+            {
+                Manual(0, 1);
+                Assert.StartsWith("Starting Point is not correct!", Boxes.Last);
+                Boxes.Answer = text => DialogResult.No;
+                Manual(0, 0, 1, 1, 1, 2, 0, 1, 0, 0);
+            }
+            finally
+            {
+                Boxes.Answer = text => DialogResult.OK;
+                studio.Run(() => studio.Field<PictureBox>("pictureBox1").Size = square);
+            }
             // (1, 1) is a wall and (1, 2) a diagonal jump; the repeat of (0, 0) was refused.
             Assert.Equal("Add again this tile on the list?", Boxes.Last);
             Assert.Equal(2, studio.Field<int>("OverallTilesVisited"));
@@ -144,12 +154,14 @@ namespace Robotics.Tests
         [Fact]
         public void EvaluateGivesFeedbackForALongerRoute()
         {
-            studio.DrawPath(4, "", 0, 0, 3, 0);
-            Manual(0, 0, 0, 1, 1, 1, 2, 1, 3, 1, 3, 0);
+            studio.DrawPath(4, "..../#...", 1, 0, 1, 3);
+            Manual(1, 0, 2, 0, 2, 1, 2, 2, 2, 3, 1, 3);
             studio.Call("metroButton12_Click");
             // 2 extra tiles of 4 (50 %) and agreement up to the first step: feedback step 3.
             Assert.Same(studio.Run(() => studio.Field<PictureBox>("pictureBox17").Image), studio.Run(() => studio.Field<PictureBox>("pictureBox14").Image));
             Assert.Contains("You are only 2 tiles away from the optimum solution", Commands);
+            // The hint describes the route's tile at that step, (2, 0), not the wall at list index 1.
+            Assert.EndsWith("The tile dipicts:Floor", Commands);
         }
 
         [Fact]
