@@ -110,6 +110,13 @@ namespace Robotics.Tests
                 Assert.True(File.Exists(editor.Room("Alpha", "logo.png")));
                 Assert.Equal("logo.png", File.ReadAllLines(editor.Room("Alpha", "params.txt"))[5]);
                 Assert.NotNull(editor.Run(() => editor.Field<PictureBox>("pictureBox1").Image));
+                // The logo is seen whole: no other control of the info panel lies over its box.
+                string[] over = editor.Run(() =>
+                {
+                    var box = editor.Field<PictureBox>("pictureBox1");
+                    return box.Parent.Controls.Cast<Control>().Where(c => c != box && c.Bounds.IntersectsWith(box.Bounds)).Select(c => c.Name).ToArray();
+                });
+                Assert.Empty(over);
 
                 editor.Call("button4_Click");
                 Assert.Equal("none", editor.Text("textBox9"));
