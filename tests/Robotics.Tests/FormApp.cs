@@ -49,17 +49,24 @@ namespace Robotics.Tests
         {
             if (ui != null) return;
             var ready = new ManualResetEvent(false);
+            Exception failure = null;
             var thread = new Thread(() =>
             {
-                ui = new Control();
-                ui.CreateControl();
+                try
+                {
+                    ui = new Control();
+                    ui.CreateControl();
+                }
+                catch (Exception e) { failure = e; ui = null; }
                 ready.Set();
-                Application.Run();
+                if (failure == null) Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
             ready.WaitOne();
+            // A UI thread that could not start (no X display) fails the test instead of leaving it waiting.
+            if (failure != null) throw new Exception("UI thread: " + failure.Message, failure);
         }
 
         /// <summary>Shows the form the way its program does: as a dialog, or as the main window.</summary>
