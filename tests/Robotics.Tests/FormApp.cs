@@ -127,11 +127,21 @@ namespace Robotics.Tests
             Run(() => typeof(TForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, value));
         }
 
+        /// <summary>
+        /// Mono's file dialog opens in the folder it last chose from, where a thread of its own makes
+        /// thumbnails of the images; an Open click while that thread waits on the UI thread deadlocks
+        /// both. The dialogs open in this empty folder instead.
+        /// </summary>
+        static readonly string dialogFolder = TestFolder.Create();
+
         /// <summary>Calls a handler that opens a file dialog and picks file in it.</summary>
         public void CallChoosing(string handler, string file)
         {
             Run(() =>
             {
+                typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")
+                    .GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                    .Invoke(null, new object[] { "FileDialog", "LastFolder", dialogFolder });
                 var timer = new System.Windows.Forms.Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
                 {
