@@ -128,9 +128,9 @@ namespace Robotics.Tests
         }
 
         /// <summary>
-        /// Mono's file dialog opens in the folder it last chose from, where a thread of its own makes
-        /// thumbnails of the images; an Open click while that thread waits on the UI thread deadlocks
-        /// both. The dialogs open in this empty folder instead.
+        /// Mono's file dialog opens in the folder of its last file, or else in the folder it last chose
+        /// from, and a thread of its own makes thumbnails of the images there; an Open click while that
+        /// thread waits on the UI thread deadlocks both. The dialogs open in this empty folder instead.
         /// </summary>
         static readonly string dialogFolder = TestFolder.Create();
 
@@ -142,6 +142,8 @@ namespace Robotics.Tests
                 typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")
                     .GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
                     .Invoke(null, new object[] { "FileDialog", "LastFolder", dialogFolder });
+                foreach (FieldInfo field in typeof(TForm).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                    if (typeof(FileDialog).IsAssignableFrom(field.FieldType)) ((FileDialog)field.GetValue(Form)).FileName = "";
                 var timer = new System.Windows.Forms.Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
                 {
