@@ -55,9 +55,13 @@ namespace Robotics.Tests
             studio.Run(() => studio.Field<CheckBox>("checkBox4").Checked = true);
         }
 
-        /// <summary>Monitors while the camera sees the map change tile by tile (x, y pairs).</summary>
+        /// <summary>
+        /// Monitors while the camera sees the map change tile by tile (x, y pairs), starting from the
+        /// recognized map so that no change left from an earlier run is seen.
+        /// </summary>
         void Monitor(params int[] changed)
         {
+            Maps.Save(Maps.Grid(3, Walled), studio.CameraFile);
             studio.Call("metroButton13_Click");
             string map = Walled;
             for (int i = 0; i < changed.Length; i += 2)
