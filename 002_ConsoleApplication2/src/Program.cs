@@ -4,6 +4,7 @@ namespace ConsoleApplication2
     using System.Diagnostics;
     using System.IO;
     using System.Linq;
+    using System.Threading.Tasks;
 
     class Program
     {
@@ -49,7 +50,13 @@ namespace ConsoleApplication2
             StreamReader sor = process.StandardOutput;
             StreamReader ser = process.StandardError;
 
+            // The proxy's output and errors are passed on to this console as they come, so a full pipe never
+            // blocks the proxy.
+            Task echoOutput = Task.Run(() => { for (string line; (line = sor.ReadLine()) != null;) Console.WriteLine(line); });
+            Task echoErrors = Task.Run(() => { for (string line; (line = ser.ReadLine()) != null;) Console.Error.WriteLine(line); });
+
             process.WaitForExit();
+            Task.WaitAll(echoOutput, echoErrors);
 
             // This keeps the console open after the proxy exits until input arrives.
             Console.Read();
