@@ -57,6 +57,8 @@ namespace TwoCamerasTest
         private bool activeconnection = false;
 
         private Bitmap CapturedImage;
+        // The map the last timer2 tick showed.
+        private Bitmap MonitorImage;
 
         /// <summary>
         /// Tiles per side. Recognize reads it from numericUpDown1 (1 to 30), so the map is always
@@ -707,6 +709,7 @@ namespace TwoCamerasTest
             int height = CapturedImage.Height;
 
 
+            foreach (Image tile in Inputlist) tile.Dispose();
             Inputlist.Clear();
 
 
@@ -760,7 +763,8 @@ namespace TwoCamerasTest
             pictureBox5.Visible = false;
             pictureBox22.Visible = false;
             metroButton9.Visible = false;
-            metroButton4.Enabled = true;
+            // Save stores the loaded tile image's descriptor, so it waits for one.
+            metroButton4.Enabled = CEDDpnNew != null;
             
             NumberpfBlocks = (int)numericUpDown1.Value;
             
@@ -1775,31 +1779,31 @@ y += 1;
         }
         private void pictureBox8_Click(object sender, EventArgs e)
         {
-            pictureBox5.Image = pictureBox8.Image;
+            pictureBox5.Image = new Bitmap(pictureBox8.Image);
             FixRotation();
         }
 
         private void pictureBox9_Click(object sender, EventArgs e)
         {
-            pictureBox5.Image = pictureBox9.Image;
+            pictureBox5.Image = new Bitmap(pictureBox9.Image);
             FixRotation();
         }
 
         private void pictureBox10_Click(object sender, EventArgs e)
         {
-            pictureBox5.Image = pictureBox10.Image;
+            pictureBox5.Image = new Bitmap(pictureBox10.Image);
             FixRotation();
         }
 
         private void pictureBox12_Click(object sender, EventArgs e)
         {
-            pictureBox5.Image = pictureBox12.Image;
+            pictureBox5.Image = new Bitmap(pictureBox12.Image);
             FixRotation();
         }
 
         private void pictureBox11_Click(object sender, EventArgs e)
         {
-            pictureBox5.Image = pictureBox11.Image;
+            pictureBox5.Image = new Bitmap(pictureBox11.Image);
             FixRotation();
         }
 
@@ -1883,6 +1887,8 @@ y += 1;
                 g.DrawRectangle(p, r);
                 g.DrawRectangle(p1, r1);
             }
+            p.Dispose();
+            p1.Dispose();
             pictureBox1.Image = SelectEditPath;
         }
 
@@ -1975,6 +1981,7 @@ y += 1;
                         }
                         
                     }
+                    ersd.Dispose();
                 }
             }
             pictureBox1.Image = DrawRobotOnMap;
@@ -2208,6 +2215,7 @@ y += 1;
                 Bitmap bit = videoSourcePlayer1.GetCurrentVideoFrame();
                 // Crops the frame to Rect so the live tiles line up with the stored ones.
                 CapturedImage = bit.Clone(Rect, bit.PixelFormat);
+                bit.Dispose();
             }
 
             SplitFrame();
@@ -2267,7 +2275,11 @@ y += 1;
             }
             pictureBox1.Image = SelectEditPath;
             pictureBox1.Refresh();
+            // Nothing else holds the last tick's map; every other user of pictureBox1.Image copies it.
+            if (MonitorImage != null) MonitorImage.Dispose();
+            MonitorImage = SelectEditPath;
             // Cleared so the next tick grabs a new frame.
+            CapturedImage.Dispose();
             CapturedImage = null;
 
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -96,6 +98,21 @@ namespace Robotics.Tests
             Assert.Equal(0, studio.Field<int>("OverallTilesVisited"));
             studio.Run(() => studio.Field<TrackBar>("trackBar1").Value = 50);
             studio.Call("metroButton15_Click");
+
+            // Each tick releases the tiles cut from the last frame and the map it showed.
+            studio.Call("metroButton13_Click");
+            Thread.Sleep(300);
+            Image shown = studio.Run(() => studio.Field<PictureBox>("pictureBox1").Image);
+            Image tile = studio.Run(() => studio.Field<List<Image>>("Inputlist")[0]);
+            Thread.Sleep(500);
+            studio.Call("metroButton14_Click");
+            Assert.True(Released(shown) && Released(tile));
+        }
+
+        static bool Released(Image image)
+        {
+            try { return image.Width < 0; }
+            catch (ArgumentException) { return true; }
         }
 
         [Fact]

@@ -48,6 +48,11 @@ namespace Robotics.Tests
         public void LibraryRefusesAnEmptyDescriptionAndAppendsEntries()
         {
             studio.BuildLibrary();
+            // Recognize leaves Save off while no tile image has been loaded, as on start.
+            studio.SetField("CEDDpnNew", null);
+            studio.Recognize(3, "...");
+            Assert.False(studio.Run(() => studio.Field<Control>("metroButton4").Enabled));
+
             studio.CallChoosing("metroButton3_Click", Maps.Save(Maps.Tile('#'), studio.NewFile()));
             studio.Run(() => studio.Field<TextBox>("textBox2").Text = "");
             studio.Call("metroButton4_Click");

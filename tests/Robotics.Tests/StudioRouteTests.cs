@@ -88,11 +88,15 @@ namespace Robotics.Tests
         public void RotateAndVehicleKeepTheHeading()
         {
             studio.DrawPath(3, Walled, 0, 0, 2, 0);
+            // A vehicle wider than high shows each quarter turn.
+            studio.Run(() => studio.Field<PictureBox>("pictureBox9").Image = new Bitmap(40, 20));
             studio.Call("metroButton9_Click");
             Assert.Equal(2, studio.Field<int>("Orientation"));
             Assert.False(studio.Run(() => studio.Field<Control>("metroButton7").Enabled));
             studio.Call("pictureBox9_Click");
-            Assert.Same(studio.Run(() => studio.Field<PictureBox>("pictureBox9").Image), studio.Run(() => studio.Field<PictureBox>("pictureBox5").Image));
+            studio.Call("pictureBox9_Click");
+            Assert.Equal(new Size(20, 40), studio.Run(() => studio.Field<PictureBox>("pictureBox5").Image.Size));
+            Assert.Equal(new Size(40, 20), studio.Run(() => studio.Field<PictureBox>("pictureBox9").Image.Size));
             Assert.Equal(2, studio.Field<int>("Orientation"));
         }
 
