@@ -290,9 +290,9 @@ namespace DallaTra
 					panel10.Dock = DockStyle.Fill;
                     // Only the first file in each theme folder is shown.
                     var p = Directory.GetFiles(this.mainTheme);
-                    if (p.Length != 0) textBox11.Text = System.IO.Path.GetFileName(p[0]);
+                    textBox11.Text = p.Length != 0 ? System.IO.Path.GetFileName(p[0]) : "";
 					p = Directory.GetFiles(this.BonusmainTheme);
-					if (p.Length != 0) textBox2.Text = System.IO.Path.GetFileName(p[0]);
+					textBox2.Text = p.Length != 0 ? System.IO.Path.GetFileName(p[0]) : "";
 					var q = Directory.GetFiles(this.SoundPath);
 					listBox2.Items.Clear();
 					foreach(string obj in q)
@@ -440,8 +440,8 @@ namespace DallaTra
 						using (StreamReader rdr = new StreamReader(selectedNode.Tag.ToString()))
 						{
 							string s = rdr.ReadLine();
-							// Only an empty or missing first line counts as no audio here.
-							if (s != "" && s != null)
+							// An empty or missing first line, or "none", counts as no audio.
+							if (s != "" && s != null && s != "none")
 							{
 								textBox20.Text = Path.GetDirectoryName(selectedNode.Tag.ToString()) + "/" + s;
 								metroLink3.Text = Path.GetFileNameWithoutExtension(textBox20.Text);
@@ -1301,7 +1301,7 @@ namespace DallaTra
 			editingfile = dir + "/" + textBox19.Text + ".image";
 			using (StreamWriter wtr = new StreamWriter(editingfile))
 			{
-				if (File.Exists(dir+"/"+textBox19.Text + ".png"))
+				if (textBox17.Text != "none" && File.Exists(dir+"/"+textBox19.Text + ".png"))
 					wtr.WriteLine(textBox19.Text + ".png");
 				else wtr.WriteLine("none");
 				wtr.Write(textBox18.Text);
@@ -1347,9 +1347,10 @@ namespace DallaTra
 			try
 			{
 				Image currentImage;
-				// The image is read from a temporary copy, so the room's own file is not held open
-				// and can still be overwritten or deleted. Any failure leaves the box unchanged.
-				using (var fs = new FileStream(CreateTempFile(filename), FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+				// The image is read from a temporary copy, deleted when its stream closes, so the
+				// room's own file is not held open and can still be overwritten or deleted. Any
+				// failure leaves the box unchanged.
+				using (var fs = new FileStream(CreateTempFile(filename), FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete, 4096, FileOptions.DeleteOnClose))
 				{
 					currentImage = System.Drawing.Image.FromStream(fs);
 					// Off the UI thread the assignment is marshalled through Invoke, and the
@@ -1388,10 +1389,15 @@ namespace DallaTra
 				{
 					string s = rdr.ReadLine();
 					textBox18.Text = "";
-					if (s != "")
+					if (s != "" && s != "none")
 					{
 						SetPicture(Path.GetDirectoryName(editingfile) + "/" + s, pictureBox2);
 						textBox17.Text = Path.GetDirectoryName(editingfile) + "/" + s;
+					}
+					else
+					{
+						textBox17.Text = "none";
+						clearimagefromboxes();
 					}
 					while ((s = rdr.ReadLine()) != null)
 					{
@@ -1484,7 +1490,7 @@ namespace DallaTra
 			editingfile = dir + "/" + textBox22.Text + ".audioclue";
 			using (StreamWriter wtr = new StreamWriter(editingfile))
 			{
-				if (File.Exists(dir + "/" + textBox22.Text + ".mp3"))
+				if (textBox20.Text != "none" && File.Exists(dir + "/" + textBox22.Text + ".mp3"))
 					wtr.WriteLine(textBox22.Text + ".mp3");
 				else wtr.WriteLine("none");
 				wtr.Write(textBox21.Text);
@@ -1513,10 +1519,15 @@ namespace DallaTra
 				{
 					string s = rdr.ReadLine();
 					textBox21.Text = "";
-					if (s != "")
+					if (s != "" && s != "none")
 					{
 						textBox20.Text = Path.GetDirectoryName(editingfile) + "/" + s;
 						metroLink3.Text = Path.GetDirectoryName(editingfile) + "/" + s;
+					}
+					else
+					{
+						textBox20.Text = "none";
+						metroLink3.Text = Properties.Resources.LoadMP3;
 					}
 					while ((s = rdr.ReadLine()) != null)
 					{
@@ -1574,8 +1585,9 @@ namespace DallaTra
 		{
 			try
 			{
-				// A new reader is opened on every play, and the player is stopped before Init,
-				// because Init takes a fresh stream.
+				// A new reader is opened on every play, after the last one is released, and the
+				// player is stopped before Init, because Init takes a fresh stream.
+				killaudio();
 				MainmainOutputStream = new Mp3FileReader(textBox20.Text);
 				MainvolumeStream = new WaveChannel32(MainmainOutputStream);
 				Mainplayer.Stop();
@@ -1638,6 +1650,8 @@ namespace DallaTra
 			if (textBox23.Text != "none" && textBox23.Text != dir + "/" + textBox25.Text + ".mp4")
 			{
 				clearimagefromboxes();
+				// The preview player lets go of the old mp4 before it is copied and deleted.
+				axWindowsMediaPlayer2.close();
 				string OldVideoName = textBox23.Text;
 				using (StreamReader rdr = new StreamReader(editingfile))
 				{
@@ -1686,10 +1700,15 @@ namespace DallaTra
 				{
 					string s = rdr.ReadLine();
 					textBox24.Text = "";
-					if (s != "")
+					if (s != "" && s != "none")
 					{
 						axWindowsMediaPlayer2.URL = Path.GetDirectoryName(editingfile) + "/" + s;
 						textBox23.Text = Path.GetDirectoryName(editingfile) + "/" + s;
+					}
+					else
+					{
+						textBox23.Text = "none";
+						axWindowsMediaPlayer2.close();
 					}
 					while ((s = rdr.ReadLine()) != null)
 					{

@@ -106,6 +106,10 @@ namespace Robotics.Tests
                 editor.Call("button16_Click");
                 Assert.Equal("none", File.ReadAllText(editor.Room("Alpha", "hints", "English", "New Image 0.image")).Trim());
                 editor.Select("Alpha", "Clues", "English", "New Image 0");
+                // A clue without a picture reloads and saves as one without.
+                editor.Call("metroButton22_Click");
+                editor.Call("metroButton23_Click", sender: "metroButton23");
+                Assert.Equal("none", File.ReadAllLines(editor.Room("Alpha", "hints", "English", "New Image 0.image"))[0]);
                 string picture = Maps.Save(Maps.Tile('#'), Path.Combine(editor.RunFolder, "photo.png"));
                 editor.CallChoosing("metroButton21_Click", picture);
                 Assert.NotNull(editor.Run(() => editor.Field<PictureBox>("pictureBox2").Image));
@@ -122,6 +126,10 @@ namespace Robotics.Tests
                 Assert.False(File.Exists(Path.Combine(dir, "Key.png")));
                 Assert.False(File.Exists(Path.Combine(dir, "Key.image")));
                 Assert.Equal("Lock.png", File.ReadAllLines(Path.Combine(dir, "Lock.image"))[0]);
+                // A removed picture stays removed when saved.
+                editor.Call("metroButton9_Click");
+                editor.Call("metroButton23_Click", sender: "metroButton23");
+                Assert.Equal("none", File.ReadAllLines(Path.Combine(dir, "Lock.image"))[0]);
 
                 editor.Type("textBox18", "edited");
                 editor.Call("metroButton22_Click");
@@ -152,6 +160,10 @@ namespace Robotics.Tests
                 Assert.Equal(new[] { "Chime.mp3", "Ring twice" }, File.ReadAllLines(Path.Combine(dir, "Chime.audioclue")));
                 Assert.Equal(File.ReadAllBytes(song), File.ReadAllBytes(Path.Combine(dir, "Chime.mp3")));
                 Assert.False(File.Exists(Path.Combine(dir, "New Audio 0.audioclue")));
+                // A removed mp3 stays removed when saved.
+                editor.Call("metroButton26_Click");
+                editor.Call("metroButton30_Click", sender: "metroButton30");
+                Assert.Equal("none", File.ReadAllLines(Path.Combine(dir, "Chime.audioclue"))[0]);
 
                 editor.Type("textBox21", "edited");
                 editor.Call("metroButton29_Click");
@@ -170,6 +182,10 @@ namespace Robotics.Tests
             {
                 editor.Call("metroButton25_Click");
                 editor.Select("Alpha", "Clues", "English", "New Video 0");
+                // A clue without a video reloads and saves as one without.
+                editor.Call("metroButton37_Click");
+                editor.Call("metroButton38_Click", sender: "metroButton38");
+                Assert.Equal("none", File.ReadAllLines(editor.Room("Alpha", "hints", "English", "New Video 0.videoclue"))[0]);
                 string video = Path.Combine(editor.RunFolder, "intro.mp4");
                 File.WriteAllBytes(video, new byte[] { 0, 0, 0, 24, 102, 116, 121, 112 });
                 editor.CallChoosing("metroButton35_Click", video);
