@@ -1671,7 +1671,7 @@ namespace DallaTra
 			editingfile = dir + "/" + textBox25.Text + ".videoclue";
 			using (StreamWriter wtr = new StreamWriter(editingfile))
 			{
-				if (File.Exists(dir + "/" + textBox25.Text + ".mp4"))
+				if (textBox23.Text != "none" && File.Exists(dir + "/" + textBox25.Text + ".mp4"))
 					wtr.WriteLine(textBox25.Text + ".mp4");
 				else wtr.WriteLine("none");
 				wtr.Write(textBox24.Text);

@@ -196,6 +196,10 @@ namespace Robotics.Tests
                 Assert.Equal("Intro.mp4", File.ReadAllLines(Path.Combine(dir, "Intro.videoclue"))[0]);
                 Assert.True(File.Exists(Path.Combine(dir, "Intro.mp4")));
                 Assert.Equal("rooms/Alpha/hints/English/Intro.mp4", editor.Run(() => editor.Field<AxWMPLib.AxWindowsMediaPlayer>("axWindowsMediaPlayer2").URL));
+                // A removed video stays removed when saved.
+                editor.Call("metroButton34_Click");
+                editor.Call("metroButton38_Click", sender: "metroButton38");
+                Assert.Equal("none", File.ReadAllLines(Path.Combine(dir, "Intro.videoclue"))[0]);
 
                 editor.Type("textBox25", "changed");
                 editor.Call("metroButton37_Click");
