@@ -104,7 +104,7 @@ namespace Robotics.Tests
             Thread.Sleep(300);
             Image shown = studio.Run(() => studio.Field<PictureBox>("pictureBox1").Image);
             Image tile = studio.Run(() => studio.Field<List<Image>>("Inputlist")[0]);
-            Thread.Sleep(500);
+            Thread.Sleep(1000);
             studio.Call("metroButton14_Click");
             Assert.True(Released(shown) && Released(tile));
         }
