@@ -10,7 +10,6 @@ namespace ConsoleApplication2
     {
         static void Main(string[] args)
         {
-            string path = System.IO.Directory.GetCurrentDirectory();
             // The relative path resolves against the current working directory, not the
             // executable's folder. The port files below resolve the same way.
             string pathToCmd = System.IO.Path.GetFullPath(@"npm\iisexpress-proxy.cmd");
@@ -44,16 +43,15 @@ namespace ConsoleApplication2
 
             Process process = new Process();
             process.StartInfo = psi;
-            bool b = process.Start();
+            process.Start();
 
-            StreamWriter sw = process.StandardInput;
-            StreamReader sor = process.StandardOutput;
-            StreamReader ser = process.StandardError;
+            StreamReader outputReader = process.StandardOutput;
+            StreamReader errorReader = process.StandardError;
 
             // The proxy's output and errors are passed on to this console as they come, so a full pipe never
             // blocks the proxy.
-            Task echoOutput = Task.Run(() => { for (string line; (line = sor.ReadLine()) != null;) Console.WriteLine(line); });
-            Task echoErrors = Task.Run(() => { for (string line; (line = ser.ReadLine()) != null;) Console.Error.WriteLine(line); });
+            Task echoOutput = Task.Run(() => { for (string line; (line = outputReader.ReadLine()) != null;) Console.WriteLine(line); });
+            Task echoErrors = Task.Run(() => { for (string line; (line = errorReader.ReadLine()) != null;) Console.Error.WriteLine(line); });
 
             process.WaitForExit();
             Task.WaitAll(echoOutput, echoErrors);
