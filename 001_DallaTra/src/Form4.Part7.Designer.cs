@@ -40,7 +40,7 @@ namespace DallaTra
             this.metroTextBox3.SelectionLength = 0;
             this.metroTextBox3.SelectionStart = 0;
             this.metroTextBox3.ShortcutsEnabled = true;
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroTextBox3, resources.GetString("metroTextBox3.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroTextBox3, resources.GetString("metroTextBox3.ToolTip"));
             this.metroTextBox3.UseSelectable = true;
             this.metroTextBox3.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
             this.metroTextBox3.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
@@ -49,7 +49,7 @@ namespace DallaTra
             // 
             resources.ApplyResources(this.metroLabel44, "metroLabel44");
             ((System.Windows.Forms.Control)(this.metroLabel44)).Name = "metroLabel44";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroLabel44, resources.GetString("metroLabel44.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroLabel44, resources.GetString("metroLabel44.ToolTip"));
             this.metroLabel44.UseCustomBackColor = true;
             ((System.Windows.Forms.Control)(this.metroLabel44)).MouseUp += new System.Windows.Forms.MouseEventHandler(this.metroLabel44_MouseUp);
             // 
@@ -60,7 +60,7 @@ namespace DallaTra
             ((System.Windows.Forms.Control)(this.metroTrackBar1)).Cursor = System.Windows.Forms.Cursors.Hand;
             this.metroTrackBar1.Maximum = 850;
             ((System.Windows.Forms.Control)(this.metroTrackBar1)).Name = "metroTrackBar1";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroTrackBar1, resources.GetString("metroTrackBar1.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroTrackBar1, resources.GetString("metroTrackBar1.ToolTip"));
             this.metroTrackBar1.UseCustomBackColor = true;
             this.metroTrackBar1.Value = 550;
             this.metroTrackBar1.ValueChanged += new System.EventHandler(this.metroTrackBar1_ValueChanged);
@@ -70,7 +70,7 @@ namespace DallaTra
             // 
             resources.ApplyResources(this.metroLabel43, "metroLabel43");
             ((System.Windows.Forms.Control)(this.metroLabel43)).Name = "metroLabel43";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroLabel43, resources.GetString("metroLabel43.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroLabel43, resources.GetString("metroLabel43.ToolTip"));
             this.metroLabel43.UseCustomBackColor = true;
             // 
             // metroButton3
@@ -78,7 +78,7 @@ namespace DallaTra
             resources.ApplyResources(this.metroButton3, "metroButton3");
             this.metroButton3.BackColor = System.Drawing.Color.Silver;
             ((System.Windows.Forms.Control)(this.metroButton3)).Name = "metroButton3";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroButton3, resources.GetString("metroButton3.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroButton3, resources.GetString("metroButton3.ToolTip"));
             this.metroButton3.UseCustomBackColor = true;
             this.metroButton3.UseSelectable = true;
             ((System.Windows.Forms.Control)(this.metroButton3)).Click += new System.EventHandler(this.metroButton3_Click);
@@ -92,7 +92,7 @@ namespace DallaTra
             resources.GetString("metroComboBox7.Items"),
             resources.GetString("metroComboBox7.Items1")});
             ((System.Windows.Forms.Control)(this.metroComboBox7)).Name = "metroComboBox7";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroComboBox7, resources.GetString("metroComboBox7.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroComboBox7, resources.GetString("metroComboBox7.ToolTip"));
             this.metroComboBox7.UseSelectable = true;
             ((System.Windows.Forms.ComboBox)(this.metroComboBox7)).SelectedIndexChanged += new System.EventHandler(this.metroComboBox7_SelectedIndexChanged);
             // 
@@ -100,7 +100,7 @@ namespace DallaTra
             // 
             resources.ApplyResources(this.metroLabel14, "metroLabel14");
             ((System.Windows.Forms.Control)(this.metroLabel14)).Name = "metroLabel14";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroLabel14, resources.GetString("metroLabel14.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroLabel14, resources.GetString("metroLabel14.ToolTip"));
             this.metroLabel14.UseCustomBackColor = true;
             // 
             // metroButton1
@@ -108,7 +108,7 @@ namespace DallaTra
             resources.ApplyResources(this.metroButton1, "metroButton1");
             this.metroButton1.BackColor = System.Drawing.Color.Gray;
             ((System.Windows.Forms.Control)(this.metroButton1)).Name = "metroButton1";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroButton1, resources.GetString("metroButton1.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroButton1, resources.GetString("metroButton1.ToolTip"));
             this.metroButton1.UseCustomBackColor = true;
             this.metroButton1.UseSelectable = true;
             ((System.Windows.Forms.Control)(this.metroButton1)).Click += new System.EventHandler(this.metroButton1_Click);
@@ -118,7 +118,7 @@ namespace DallaTra
             resources.ApplyResources(this.metroButton2, "metroButton2");
             this.metroButton2.BackColor = System.Drawing.Color.WhiteSmoke;
             ((System.Windows.Forms.Control)(this.metroButton2)).Name = "metroButton2";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroButton2, resources.GetString("metroButton2.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroButton2, resources.GetString("metroButton2.ToolTip"));
             this.metroButton2.UseSelectable = true;
             ((System.Windows.Forms.Control)(this.metroButton2)).Click += new System.EventHandler(this.metroButton2_Click);
             // 
@@ -140,7 +140,7 @@ namespace DallaTra
             // 
             resources.ApplyResources(this.metroButton10, "metroButton10");
             ((System.Windows.Forms.Control)(this.metroButton10)).Name = "metroButton10";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroButton10, resources.GetString("metroButton10.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroButton10, resources.GetString("metroButton10.ToolTip"));
             this.metroButton10.UseSelectable = true;
             ((System.Windows.Forms.Control)(this.metroButton10)).Click += new System.EventHandler(this.metroButton10_Click);
             // 
@@ -149,14 +149,14 @@ namespace DallaTra
             resources.ApplyResources(this.pictureBox7, "pictureBox7");
             this.pictureBox7.Name = "pictureBox7";
             this.pictureBox7.TabStop = false;
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.pictureBox7, resources.GetString("pictureBox7.ToolTip"));
+            this.toolTip1.SetToolTip(this.pictureBox7, resources.GetString("pictureBox7.ToolTip"));
             // 
             // pictureBox8
             // 
             resources.ApplyResources(this.pictureBox8, "pictureBox8");
             this.pictureBox8.Name = "pictureBox8";
             this.pictureBox8.TabStop = false;
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.pictureBox8, resources.GetString("pictureBox8.ToolTip"));
+            this.toolTip1.SetToolTip(this.pictureBox8, resources.GetString("pictureBox8.ToolTip"));
             // 
             // metroComboBox14
             // 
@@ -167,7 +167,7 @@ namespace DallaTra
             resources.GetString("metroComboBox14.Items"),
             resources.GetString("metroComboBox14.Items1")});
             ((System.Windows.Forms.Control)(this.metroComboBox14)).Name = "metroComboBox14";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroComboBox14, resources.GetString("metroComboBox14.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroComboBox14, resources.GetString("metroComboBox14.ToolTip"));
             this.metroComboBox14.UseSelectable = true;
             ((System.Windows.Forms.ComboBox)(this.metroComboBox14)).SelectedIndexChanged += new System.EventHandler(this.metroComboBox14_SelectedIndexChanged);
             // 
@@ -175,7 +175,7 @@ namespace DallaTra
             // 
             resources.ApplyResources(this.metroLabel66, "metroLabel66");
             ((System.Windows.Forms.Control)(this.metroLabel66)).Name = "metroLabel66";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroLabel66, resources.GetString("metroLabel66.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroLabel66, resources.GetString("metroLabel66.ToolTip"));
             this.metroLabel66.UseCustomBackColor = true;
             // 
             // textBox33
@@ -225,7 +225,7 @@ namespace DallaTra
             resources.ApplyResources(this.metroButton68, "metroButton68");
             this.metroButton68.BackColor = System.Drawing.Color.WhiteSmoke;
             ((System.Windows.Forms.Control)(this.metroButton68)).Name = "metroButton68";
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.metroButton68, resources.GetString("metroButton68.ToolTip"));
+            this.toolTip1.SetToolTip(this.metroButton68, resources.GetString("metroButton68.ToolTip"));
             this.metroButton68.UseCustomBackColor = true;
             this.metroButton68.UseSelectable = true;
             ((System.Windows.Forms.Control)(this.metroButton68)).Click += new System.EventHandler(this.metroButton68_Click);
@@ -285,7 +285,7 @@ namespace DallaTra
             resources.ApplyResources(this.axWindowsMediaPlayer2, "axWindowsMediaPlayer2");
             ((System.Windows.Forms.Control)(this.axWindowsMediaPlayer2)).Name = "axWindowsMediaPlayer2";
             ((System.Windows.Forms.AxHost)(this.axWindowsMediaPlayer2)).OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("axWindowsMediaPlayer2.OcxState")));
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.axWindowsMediaPlayer2, resources.GetString("axWindowsMediaPlayer2.ToolTip"));
+            this.toolTip1.SetToolTip(this.axWindowsMediaPlayer2, resources.GetString("axWindowsMediaPlayer2.ToolTip"));
             // 
             // ovalPictureBox1
             // 
@@ -293,7 +293,7 @@ namespace DallaTra
             this.ovalPictureBox1.BackColor = System.Drawing.Color.DarkGray;
             this.ovalPictureBox1.Name = "ovalPictureBox1";
             this.ovalPictureBox1.TabStop = false;
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this.ovalPictureBox1, resources.GetString("ovalPictureBox1.ToolTip"));
+            this.toolTip1.SetToolTip(this.ovalPictureBox1, resources.GetString("ovalPictureBox1.ToolTip"));
             // 
             // Form4
             // 
@@ -328,7 +328,7 @@ namespace DallaTra
             this.Name = "Form4";
             this.Resizable = false;
             this.Style = MetroFramework.MetroColorStyle.Black;
-            this.toolTip1.SetToolTip((System.Windows.Forms.Control)this, resources.GetString("$this.ToolTip"));
+            this.toolTip1.SetToolTip(this, resources.GetString("$this.ToolTip"));
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form4_FormClosing);
             this.Load += new System.EventHandler(this.Form4_Load);
             ((System.Windows.Forms.Control)(this.metroTabControl1)).ResumeLayout(false);
