@@ -54,7 +54,7 @@ namespace DallaTra
         /// Plays audio clues. It is closed by killaudio before switching nodes or changing the
         /// clue's mp3.
         /// </summary>
-        private WaveStream MainmainOutputStream = null;
+        private WaveStream MainOutputStream = null;
         private WaveChannel32 MainvolumeStream = null;
         NAudio.Wave.WaveOutEvent Mainplayer = new WaveOutEvent();
         
@@ -146,19 +146,19 @@ namespace DallaTra
             else
             {
                 // Selecting the root node raises AfterSelect, which opens the room info panel.
-                RefreashTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
+                RefreshTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
                 treeView1.SelectedNode = treeView1.Nodes[0];
             }
         }
 
-        private void RefreashTreeView(string roomP)
+        private void RefreshTreeView(string roomName)
         {
             treeView1.ImageList = imageList1;
             panel13.Visible = false;
             treeView1.Visible = true;
             treeView1.Nodes.Clear();
             // Save room name variable
-            escape_room_name = roomP;
+            escape_room_name = roomName;
             // Save directory variables
             this.rootpath = "rooms/" + this.escape_room_name + "/";
 			this.SoundPath = "rooms/" + this.escape_room_name + "/sounds/";
@@ -193,13 +193,13 @@ namespace DallaTra
 				// Each block's first index is the sum of the earlier counts. Example: 2 .txt and 1
 				// .image put the first audio node at index 3.
 				var textList = Directory.GetFiles(this.hints + System.IO.Path.GetFileName(p) + "/", "*.txt")
-					.Select(System.IO.Path.GetFileNameWithoutExtension).Select(p1 => p1.Substring(0)).ToArray();
+					.Select(System.IO.Path.GetFileNameWithoutExtension).ToArray();
 				var imageList = Directory.GetFiles(this.hints + System.IO.Path.GetFileName(p) + "/", "*.image")
-					.Select(System.IO.Path.GetFileNameWithoutExtension).Select(p2 => p2.Substring(0)).ToArray();
+					.Select(System.IO.Path.GetFileNameWithoutExtension).ToArray();
 				var audioList = Directory.GetFiles(this.hints + System.IO.Path.GetFileName(p) + "/", "*.audioclue")
-					.Select(System.IO.Path.GetFileNameWithoutExtension).Select(p3 => p3.Substring(0)).ToArray();
+					.Select(System.IO.Path.GetFileNameWithoutExtension).ToArray();
 				var videoList = Directory.GetFiles(this.hints + System.IO.Path.GetFileName(p) + "/", "*.videoclue")
-					.Select(System.IO.Path.GetFileNameWithoutExtension).Select(p4 => p4.Substring(0)).ToArray();
+					.Select(System.IO.Path.GetFileNameWithoutExtension).ToArray();
 				// hint.txt in lang folder to language folders
 				for (int i = 0; i < textList.Length; i++)
 				{
@@ -564,10 +564,10 @@ namespace DallaTra
             {
                 htmlEditorControl2.InnerText = " ";
             }
-            saveroom();
+            savetextclue();
         }
 
-        private void saveroom()
+        private void savetextclue()
         {
             TreeNode selectedNode = treeView1.SelectedNode;
             string s = "";
@@ -614,7 +614,7 @@ namespace DallaTra
             if (q == DialogResult.Yes)
             {
                 File.Delete(editingfile);
-                RefreashTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
+                RefreshTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
                 treeView1.Focus();
             }
             else if (q == DialogResult.No)
@@ -738,8 +738,8 @@ namespace DallaTra
         // Check valid input to number inputs
         private void textBox3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits and backspace (character 8) are let through.
-            e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == 8);
+            // Only digits and backspace are let through.
+            e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back);
         }
 
         private void textBox5_KeyDown(object sender, KeyEventArgs e)
@@ -765,7 +765,7 @@ namespace DallaTra
                 {
                     Directory.CreateDirectory(hints + listBox1.Items[i].ToString());
                 }
-                RefreashTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
+                RefreshTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
             }
             // Languages in the list that have no folder yet are created above. The chosen default
             // is then stored as the single line of DefaultLanguage.sys.
@@ -792,10 +792,10 @@ namespace DallaTra
             {
                 using (StreamReader rdr = new StreamReader(rootpath + "/DefaultLanguage.sys"))
                 {
-                    var chck = rdr.ReadLine();
+                    var defaultLanguage = rdr.ReadLine();
                     for (int i = 0; i < metroComboBox1.Items.Count; i++)
                     {
-                        if (metroComboBox1.Items[i].ToString() == chck)
+                        if (metroComboBox1.Items[i].ToString() == defaultLanguage)
                         {
                             metroComboBox1.SelectedIndex = i;
                         }
@@ -868,7 +868,7 @@ namespace DallaTra
                 wtr.Close();
             }
             globalcounter++;
-            RefreashTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
+            RefreshTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
         }
 
         private void metroButton3_Click(object sender, EventArgs e)
@@ -1007,7 +1007,7 @@ namespace DallaTra
                 MetroFramework.MetroMessageBox.Show(this, Properties.Resources.FillFields);
                 return;
             }
-            // This creates the same folder layout that RefreashTreeView reads.
+            // This creates the same folder layout that RefreshTreeView reads.
             Directory.CreateDirectory("rooms/" + textBox16.Text);
             Directory.CreateDirectory("rooms/" + textBox16.Text + "/hints");
             Directory.CreateDirectory("rooms/" + textBox16.Text + "/main_theme");
@@ -1215,7 +1215,7 @@ namespace DallaTra
                 wtr.Close();
             }
             globalcounter++;
-            RefreashTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
+            RefreshTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
 		}
 		private void metroButton9_Click(object sender, EventArgs e)
 		{
@@ -1426,7 +1426,7 @@ namespace DallaTra
 				// the save handler uses.
 				if (File.Exists(dir + "/" + Path.GetFileNameWithoutExtension(name) + ".png"))
 					File.Delete(dir + "/" + Path.GetFileNameWithoutExtension(name) + ".png");
-				RefreashTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
+				RefreshTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
 				treeView1.Focus();
 			}
 			else if (q == DialogResult.No)
@@ -1443,7 +1443,7 @@ namespace DallaTra
 				wtr.Close();
 			}
 			globalcounter++;
-			RefreashTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
+			RefreshTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
 		}
 		private void metroButton30_Click(object sender, EventArgs e)
 		{
@@ -1477,11 +1477,11 @@ namespace DallaTra
 						if (File.Exists(dir + "/" + Path.GetFileNameWithoutExtension(OldAudioName) + ".mp3")) { File.Delete(dir + "/" + Path.GetFileNameWithoutExtension(OldAudioName) + ".mp3"); }
 					}
 				}
-				catch (Exception error666)
+				catch (Exception error)
 				{
 					using (StreamWriter errwtr = System.IO.File.AppendText("errorlog.txt"))
 					{
-						errwtr.WriteLine("Error in line 1782:F3:" + error666.ToString());
+						errwtr.WriteLine("Error in line 1782:F3:" + error.ToString());
 						errwtr.Close();
 					}
 				}
@@ -1555,7 +1555,7 @@ namespace DallaTra
 				// As with image clues, the mp3 sharing the clue's base name is removed with it.
 				if (File.Exists(dir + "/" + Path.GetFileNameWithoutExtension(name) + ".mp3"))
 					File.Delete(dir + "/" + Path.GetFileNameWithoutExtension(name) + ".mp3");
-				RefreashTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
+				RefreshTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
 				treeView1.Focus();
 			}
 			else if (q == DialogResult.No)
@@ -1588,8 +1588,8 @@ namespace DallaTra
 				// A new reader is opened on every play, after the last one is released, and the
 				// player is stopped before Init, because Init takes a fresh stream.
 				killaudio();
-				MainmainOutputStream = new Mp3FileReader(textBox20.Text);
-				MainvolumeStream = new WaveChannel32(MainmainOutputStream);
+				MainOutputStream = new Mp3FileReader(textBox20.Text);
+				MainvolumeStream = new WaveChannel32(MainOutputStream);
 				Mainplayer.Stop();
 				Mainplayer.Init(MainvolumeStream);
 				Mainplayer.Play();
@@ -1608,9 +1608,9 @@ namespace DallaTra
 			{
 				// The player is touched only after a clue has been played once. The reader is
 				// disposed so its mp3 file is released.
-				if (MainmainOutputStream != null)
+				if (MainOutputStream != null)
 				{
-					MainmainOutputStream.Dispose();
+					MainOutputStream.Dispose();
 					Mainplayer.Stop();
 					Mainplayer.Dispose();
 				}
@@ -1633,7 +1633,7 @@ namespace DallaTra
 				wtr.Close();
 			}
 			globalcounter++;
-			RefreashTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
+			RefreshTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
 		}
 
 		private void metroButton38_Click(object sender, EventArgs e)
@@ -1736,7 +1736,7 @@ namespace DallaTra
 				// The mp4 sharing the clue's base name is removed with the clue file.
 				if (File.Exists(dir + "/" + Path.GetFileNameWithoutExtension(name) + ".mp4"))
 					File.Delete(dir + "/" + Path.GetFileNameWithoutExtension(name) + ".mp4");
-				RefreashTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
+				RefreshTreeView(comboBox3.Items[comboBox3.SelectedIndex].ToString());
 				treeView1.Focus();
 			}
 			else if (q == DialogResult.No)
@@ -1767,7 +1767,7 @@ namespace DallaTra
 		private void textBox8_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			// Numeric format list
-			e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == 8);
+			e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back);
 		}
 		/// <summary>
 		/// Changing the default language counts as an unsaved change until the language panel is
