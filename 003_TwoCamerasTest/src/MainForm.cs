@@ -35,22 +35,22 @@ namespace TwoCamerasTest
         /// Tile-change threshold on the 0 to 100 Tanimoto distance scale that timer2_Tick uses.
         /// MainForm_Load and the Set button overwrite it from trackBar1.
         /// </summary>
-        private int thress = 10;
+        private int threshold = 10;
         /// <summary>
-        /// Both maps are NumberpfBlocks × NumberpfBlocks and indexed [x, y]. A cell holds 1 where
+        /// Both maps are NumberOfBlocks × NumberOfBlocks and indexed [x, y]. A cell holds 1 where
         /// the optimal route (OptimumPath) or the student's clicked route (UserPath) passes.
         /// </summary>
         private int[,] OptimumPath;
         private int[,] UserPath;
-        private Bitmap Imputimage;
+        private Bitmap InputImage;
         private bool FromCamera = false;
 
 
         /// <summary>
-        /// After Recognize this is the same Bitmap instance as Imputimage, so the grid lines
+        /// After Recognize this is the same Bitmap instance as InputImage, so the grid lines
         /// DrawImage paints land in it too.
         /// </summary>
-        private Bitmap OriginalImputimage;
+        private Bitmap OriginalInputImage;
         IISExpress_Process StartWebsite = new IISExpress_Process();
 
         private bool HttpRequestAwait = false;
@@ -64,10 +64,10 @@ namespace TwoCamerasTest
         /// Tiles per side. Recognize reads it from numericUpDown1 (1 to 30), so the map is always
         /// square in tiles.
         /// </summary>
-        int NumberpfBlocks = 5;
+        int NumberOfBlocks = 5;
 
-        List<Image> list = new List<Image>();
-        List<Image> Inputlist = new List<Image>();
+        List<Image> MapTiles = new List<Image>();
+        List<Image> FrameTiles = new List<Image>();
         BitmapData data;
         Graphics g;
         int Hor, Ver;
@@ -128,18 +128,18 @@ namespace TwoCamerasTest
         /// Count of distinct tiles added by manual clicks. Zero means the next click must be the
         /// start tile.
         /// </summary>
-        int tNumberofManualSteps = 0;
+        int NumberOfManualSteps = 0;
         double[] OriginalPoint = new double[2];
         double[] NextPoint = new double[2];
-        double HorizontalBLock, VerticalBLock;
+        double HorizontalBlock, VerticalBlock;
         string[] TextualDescriptor;
         bool[] isTraversable;
         bool StartSelected = false;
-        bool EnaSelected = false;
-        Bitmap NewBitmapToadd;
-        double[] CEDDpnNew;
+        bool EndSelected = false;
+        Bitmap NewBitmapToAdd;
+        double[] NewTileDescriptor;
         /// <summary>
-        /// Tile indices in list order, x * NumberpfBlocks + y; decode x with / and y with %. With 5
+        /// Tile indices in list order, x * NumberOfBlocks + y; decode x with / and y with %. With 5
         /// tiles per side, 13 is x = 2, y = 3.
         /// </summary>
         double StartPath, EndPath;
@@ -148,7 +148,7 @@ namespace TwoCamerasTest
         /// Second, untouched copy of the loaded image or captured frame. Select Region scales by
         /// its size while LoadedImage may already be cropped.
         /// </summary>
-        Bitmap DoNotPlay;
+        Bitmap UncroppedImage;
         /// <summary>
         /// Gates pictureBox4_Paint so the selection rectangle is not drawn while a new file is
         /// being installed.
@@ -164,9 +164,9 @@ namespace TwoCamerasTest
         IEnumerable<MyPathNode> path;
 
         string Wholepath = "";
-        Bitmap RemoveCheAt;
+        Bitmap MapBeforeOptimum;
         /// <summary>
-        /// Tiles Drive passes through, start tile first. metroButton26 copies the first YY entries
+        /// Tiles Drive passes through, start tile first. metroButton26 copies the first DrivenTiles entries
         /// into DestinationPaintX/Y.
         /// </summary>
         int[] DestinationPaintXTemp, DestinationPaintYTemp;
@@ -181,14 +181,14 @@ namespace TwoCamerasTest
         /// </summary>
         int[] OriginalPaintX;
         int[] OriginalPaintY;
-        bool PathDesignes = false;
+        bool PathDesigned = false;
         string[] QuotesScore;
         string[] QuotesScoreStar;
         /// <summary>
         /// Number of entries the last Drive wrote to DestinationPaintXTemp/YTemp, start tile
         /// included.
         /// </summary>
-        int YY = 0;
+        int DrivenTiles = 0;
         int OverallTilesVisited = 0, OverallTilesToBeVisited = 0;
         /// <summary>
         /// Selection on pictureBox4, in control pixels until Select Region rescales it in place to
@@ -441,13 +441,12 @@ namespace TwoCamerasTest
             }
         }
 
-        // Start the HTTR Listener
+        // Start the HTTP Listener
         private void StartHTTPRequestListener()
         {
             try
             {
                 string output = string.Empty;
-                string error = string.Empty;
 
 
                 // A version string beginning with "v" is taken as proof that Node.js is installed.
@@ -484,7 +483,7 @@ namespace TwoCamerasTest
                     WindowStyle = ProcessWindowStyle.Hidden,
                     CreateNoWindow = false
                 };
-                var result = Process.Start(startInfo1);
+                Process.Start(startInfo1);
             }
             catch (Exception e)
             {
@@ -511,10 +510,10 @@ namespace TwoCamerasTest
             mms.IP = ip_addr[0].ToString();
             // The phone menu reads the host IP from smartmenuparams.txt, and the file is rewritten
             // on every start.
-            string ff = JsonConvert.SerializeObject(mms);
+            string json = JsonConvert.SerializeObject(mms);
             using (StreamWriter sw = new StreamWriter("smartmenuparams.txt"))
             {
-                sw.Write(ff);
+                sw.Write(json);
                 sw.Close();
 
             }
@@ -532,7 +531,7 @@ namespace TwoCamerasTest
                 CreateNoWindow = false
             };
 
-            var Myprocess = Process.Start(startInfo);
+            Process.Start(startInfo);
 
             // Leftover helper and IIS Express processes are ended before the new site starts so
             // their ports are free.
@@ -554,11 +553,11 @@ namespace TwoCamerasTest
                 // replace.
                 File.Copy("templates/applicationhost.config", "applicationhost.config", true);
 
-                string ospath = File.ReadAllText("applicationhost.config");
-                ospath = ospath.Replace("REPLACE WITH CURRENT FOLDER", workingDirectory);
+                string config = File.ReadAllText("applicationhost.config");
+                config = config.Replace("REPLACE WITH CURRENT FOLDER", workingDirectory);
                 string port = "1122";
-                ospath = ospath.Replace("REPLACE WITH PORT", port);
-                File.WriteAllText("applicationhost.config", ospath);
+                config = config.Replace("REPLACE WITH PORT", port);
+                File.WriteAllText("applicationhost.config", config);
 
                 StartWebsite.Start();
 
@@ -575,8 +574,8 @@ namespace TwoCamerasTest
             }
 
             metroTabControl2.SelectedIndex = 0;
-            // From here on thress follows the trackbar, whose default is 50.
-            thress = trackBar1.Value;
+            // From here on threshold follows the trackbar, whose default is 50.
+            threshold = trackBar1.Value;
             pictureBox13.Dock = DockStyle.Fill;
             QuotesScore = new string[10];
             QuotesScore[0] = "Believe in yourself, take on your challenges, dig deep within yourself to conquer fears. Never let anyone bring you down. You got to keep going.";
@@ -627,14 +626,14 @@ namespace TwoCamerasTest
         }
 
         /// <summary>
-        /// Paints a one-pixel grid into Imputimage in place. Width and height must be at least
-        /// NumberpfBlocks pixels; otherwise Hor or Ver is 0 and the modulo throws.
+        /// Paints a one-pixel grid into InputImage in place. Width and height must be at least
+        /// NumberOfBlocks pixels; otherwise Hor or Ver is 0 and the modulo throws.
         /// </summary>
         private unsafe void DrawImage()
         {
-            data = Imputimage.LockBits(new Rectangle(0, 0, Imputimage.Width, Imputimage.Height), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
-            Hor = Imputimage.Width / NumberpfBlocks;
-            Ver = Imputimage.Height / NumberpfBlocks;
+            data = InputImage.LockBits(new Rectangle(0, 0, InputImage.Width, InputImage.Height), ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
+            Hor = InputImage.Width / NumberOfBlocks;
+            Ver = InputImage.Height / NumberOfBlocks;
 
 
             byte* scan0 = (byte*)data.Scan0.ToPointer();
@@ -661,36 +660,36 @@ namespace TwoCamerasTest
                 scan0 += stride;
             }
 
-            Imputimage.UnlockBits(data);
+            InputImage.UnlockBits(data);
         }
 
         /// <summary>
-        /// Cuts OriginalImputimage into tiles column by column, so list index = x * NumberpfBlocks
+        /// Cuts OriginalInputImage into tiles column by column, so list index = x * NumberOfBlocks
         /// + y. The combo text matches that index.
         /// </summary>
         private void SplitImage()
         {
             comboBox1.Items.Clear();
 
-            int width = OriginalImputimage.Width;
-            int height = OriginalImputimage.Height;
+            int width = OriginalInputImage.Width;
+            int height = OriginalInputImage.Height;
 
-            list.Clear();
+            MapTiles.Clear();
 
             int k = 0;
             // grid is replaced here, and IdentifyTiles fills its cells.
-            grid = new MyPathNode[NumberpfBlocks, NumberpfBlocks];
+            grid = new MyPathNode[NumberOfBlocks, NumberOfBlocks];
             Rectangle rct;
 
-            for (int i = 0; i < NumberpfBlocks; i++)
+            for (int i = 0; i < NumberOfBlocks; i++)
             {
-                for (int j = 0; j < NumberpfBlocks; j++)
+                for (int j = 0; j < NumberOfBlocks; j++)
                 {
 
                     // The integer tile size drops the remainder. Example: a 503-pixel width with 5
                     // tiles gives 100-pixel tiles and ignores the last 3 columns.
-                    rct = new Rectangle(i * (width / NumberpfBlocks), j * (height / NumberpfBlocks), width / NumberpfBlocks, height / NumberpfBlocks);
-                    list.Add(OriginalImputimage.Clone(rct, PixelFormat.Format32bppRgb));
+                    rct = new Rectangle(i * (width / NumberOfBlocks), j * (height / NumberOfBlocks), width / NumberOfBlocks, height / NumberOfBlocks);
+                    MapTiles.Add(OriginalInputImage.Clone(rct, PixelFormat.Format32bppRgb));
                     
                     comboBox1.Items.Add(k.ToString());
                     k++;
@@ -700,7 +699,7 @@ namespace TwoCamerasTest
         }
 
         /// <summary>
-        /// Same cut and order as SplitImage, applied to the live frame, so Inputlist[k] and list[k]
+        /// Same cut and order as SplitImage, applied to the live frame, so FrameTiles[k] and MapTiles[k]
         /// cover the same tile.
         /// </summary>
         private void SplitFrame()
@@ -709,20 +708,20 @@ namespace TwoCamerasTest
             int height = CapturedImage.Height;
 
 
-            foreach (Image tile in Inputlist) tile.Dispose();
-            Inputlist.Clear();
+            foreach (Image tile in FrameTiles) tile.Dispose();
+            FrameTiles.Clear();
 
 
             int k = 0;
             Rectangle rct;
 
-            for (int i = 0; i < NumberpfBlocks; i++)
+            for (int i = 0; i < NumberOfBlocks; i++)
             {
-                for (int j = 0; j < NumberpfBlocks; j++)
+                for (int j = 0; j < NumberOfBlocks; j++)
                 {
 
-                    rct = new Rectangle(i * (width / NumberpfBlocks), j * (height / NumberpfBlocks), width / NumberpfBlocks, height / NumberpfBlocks);
-                    Inputlist.Add(CapturedImage.Clone(rct, PixelFormat.Format32bppRgb));
+                    rct = new Rectangle(i * (width / NumberOfBlocks), j * (height / NumberOfBlocks), width / NumberOfBlocks, height / NumberOfBlocks);
+                    FrameTiles.Add(CapturedImage.Clone(rct, PixelFormat.Format32bppRgb));
                     k++;
                 }
             }
@@ -734,7 +733,7 @@ namespace TwoCamerasTest
             Bitmap bmpImage = new Bitmap(img);
             Bitmap bmpCrop = bmpImage.Clone(cropArea,
             PixelFormat.Undefined);
-            return (Image)(bmpCrop);
+            return bmpCrop;
         }
 
         /// <summary>
@@ -748,14 +747,14 @@ namespace TwoCamerasTest
             
             metroButton6.Enabled = false;
             metroButton18.Enabled = false;
-            PathDesignes = false;
+            PathDesigned = false;
             checkBox3.Enabled = false;
             checkBox4.Enabled = false;
             checkBox3.Checked = false;
             checkBox4.Enabled = false;
             timer2.Stop();
             pictureBox14.Image = null;
-            tNumberofManualSteps = 0;
+            NumberOfManualSteps = 0;
             timer1.Stop();
             metroButton7.Enabled = false;
             label3.Text = "";
@@ -764,17 +763,17 @@ namespace TwoCamerasTest
             pictureBox22.Visible = false;
             metroButton9.Visible = false;
             // Save stores the loaded tile image's descriptor, so it waits for one.
-            metroButton4.Enabled = CEDDpnNew != null;
+            metroButton4.Enabled = NewTileDescriptor != null;
             
-            NumberpfBlocks = (int)numericUpDown1.Value;
+            NumberOfBlocks = (int)numericUpDown1.Value;
             
             if (metroRadioButton2.Checked)
             {
-                // Two grabs give two independent bitmaps. Imputimage gets grid lines drawn on it
-                // while DoNotPlay stays clean.
-                Imputimage = videoSourcePlayer1.GetCurrentVideoFrame();
-                DoNotPlay = videoSourcePlayer1.GetCurrentVideoFrame();
-                LoadedImage = Imputimage;
+                // Two grabs give two independent bitmaps. InputImage gets grid lines drawn on it
+                // while UncroppedImage stays clean.
+                InputImage = videoSourcePlayer1.GetCurrentVideoFrame();
+                UncroppedImage = videoSourcePlayer1.GetCurrentVideoFrame();
+                LoadedImage = InputImage;
                 StopCameras();
                 metroButton1.Enabled = true;
                 metroButton2.Enabled = false;
@@ -782,8 +781,7 @@ namespace TwoCamerasTest
                 metroRadioButton2.Enabled = false;
                 camera1FpsLabel.Text = string.Empty;
                 metroRadioButton2.Enabled = false;
-                Bitmap test = new Bitmap(Imputimage);
-                pictureBox4.Image = test;
+                pictureBox4.Image = new Bitmap(InputImage);
                 pictureBox4.Refresh();
 
                 metroTabControl2.SelectedIndex = 0;
@@ -794,12 +792,12 @@ namespace TwoCamerasTest
 
                 // A copy, so the grid lines DrawImage paints do not appear in LoadedImage, which
                 // pictureBox4 shows.
-                Imputimage = new Bitmap(LoadedImage);
+                InputImage = new Bitmap(LoadedImage);
                 
             }
-            OriginalImputimage = Imputimage;
+            OriginalInputImage = InputImage;
 
-            pictureBox1.Image = Imputimage;
+            pictureBox1.Image = InputImage;
 
             // SplitImage must run before DrawImage. The tiles are cut from the same Bitmap the
             // grid is drawn on, and lines inside the tiles would change their descriptors.
@@ -808,19 +806,19 @@ namespace TwoCamerasTest
             if (IdentifyTiles())
             {
                 // Integer division: a 500-pixel box with 3 tiles gives 166-pixel blocks.
-                HorizontalBLock = pictureBox1.Width / NumberpfBlocks;
-                VerticalBLock = pictureBox1.Height / NumberpfBlocks;
+                HorizontalBlock = pictureBox1.Width / NumberOfBlocks;
+                VerticalBlock = pictureBox1.Height / NumberOfBlocks;
                 Start = true;
                 pictureBox13.Visible = false;
                 // These arrays must exist before CleanCustomPath, which writes to them.
-                DestinationPaintX = new int[NumberpfBlocks * NumberpfBlocks];
-                DestinationPaintY = new int[NumberpfBlocks * NumberpfBlocks];
-                OriginalPaintX = new int[NumberpfBlocks * NumberpfBlocks];
-                OriginalPaintY = new int[NumberpfBlocks * NumberpfBlocks];
+                DestinationPaintX = new int[NumberOfBlocks * NumberOfBlocks];
+                DestinationPaintY = new int[NumberOfBlocks * NumberOfBlocks];
+                OriginalPaintX = new int[NumberOfBlocks * NumberOfBlocks];
+                OriginalPaintY = new int[NumberOfBlocks * NumberOfBlocks];
                 OverallTilesVisited = 0;
                 OverallTilesToBeVisited = 0;
-                OptimumPath = new int[NumberpfBlocks, NumberpfBlocks];
-                UserPath = new int[NumberpfBlocks, NumberpfBlocks];
+                OptimumPath = new int[NumberOfBlocks, NumberOfBlocks];
+                UserPath = new int[NumberOfBlocks, NumberOfBlocks];
                 CleanCustomPath();
                 metroRadioButton1.Checked = true;
                 metroRadioButton2.Checked = false;
@@ -839,7 +837,7 @@ namespace TwoCamerasTest
         /// </summary>
         private double TanimotoClassifier(double[] Table1, double[] Table2)
         {
-            double A = (double)0, B = (double)0;
+            double A = 0, B = 0;
 
             for (int i = 0; i < Table1.Length; i++)
             {
@@ -847,16 +845,16 @@ namespace TwoCamerasTest
             }
 
             // All-zero histograms: the distance is 0 if both are empty and 100 if only one is.
-            if ((A == (double)0) || (B == (double)(0)))
+            if ((A == 0) || (B == 0))
             {
 
-                double dzd = 100;
-                if ((A == (double)0) && (B == (double)(0))) dzd = 0;
-                return dzd;
+                double distance = 100;
+                if ((A == 0) && (B == 0)) distance = 0;
+                return distance;
             }
             else
             {
-                double X = (double)0, Y = (double)0, Z = (double)0, Q = (double)0, BB = (double)0;
+                double X = 0, Y = 0, Z = 0, Q = 0, BB = 0;
 
                 for (int i = 0; i < Table1.Length; i++)
                 {
@@ -881,7 +879,7 @@ namespace TwoCamerasTest
         /// </summary>
         private double Euclidean(double[] A, double[] B)
         {
-            double C = (double)0;
+            double C = 0;
             for (int i = 0; i < A.Length; i++)
             {
                 C += (Math.Pow(A[i] - B[i], 2));
@@ -899,36 +897,36 @@ namespace TwoCamerasTest
         /// </summary>
         private bool IdentifyTiles()
         {
-            TextualDescriptor = new string[list.Count];
-            isTraversable = new bool[list.Count];
-            CEDD_Descriptor.CEDD CEDDpnDetect = new CEDD_Descriptor.CEDD();
+            TextualDescriptor = new string[MapTiles.Count];
+            isTraversable = new bool[MapTiles.Count];
+            CEDD_Descriptor.CEDD cedd = new CEDD_Descriptor.CEDD();
             double[] descriptor, defdescriptor;
             if (!File.Exists("database.txt"))
             {
                 MetroFramework.MetroMessageBox.Show(this, "No available database", "Dallenor Robotics Studio", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            string datatosend = File.ReadAllText("database.txt");
+            string databaseText = File.ReadAllText("database.txt");
 
             // database.txt must hold a JSON array of DB entries with Visual, Textual and
             // traversable.
-            List<DB> pfObjectsList = JsonConvert.DeserializeObject<List<DB>>(datatosend);
+            List<DB> libraryEntries = JsonConvert.DeserializeObject<List<DB>>(databaseText);
 
-            double MinDistance = (double)Double.MaxValue;
+            double MinDistance = Double.MaxValue;
 
             int indexForMinDistance = 0;
-            double Distance = (double)0;
+            double Distance = 0;
 
-            int diasthr_i = 0;
-            int diasthr_j = 0;
+            int tileX = 0;
+            int tileY = 0;
             try
             {
-                for (int b = 0; b < list.Count; b++)
+                for (int b = 0; b < MapTiles.Count; b++)
                 {
                     // Reset for each tile so every tile picks its own best match.
-                    MinDistance = (double)Double.MaxValue;
-                    defdescriptor = CEDDpnDetect.Apply((Bitmap)list[b]);
-                    foreach (var tile in pfObjectsList)
+                    MinDistance = Double.MaxValue;
+                    defdescriptor = cedd.Apply((Bitmap)MapTiles[b]);
+                    foreach (var tile in libraryEntries)
                     {
                         descriptor = tile.Visual;
                         Distance = TanimotoClassifier(defdescriptor, descriptor);
@@ -942,23 +940,23 @@ namespace TwoCamerasTest
                             MinDistance = Distance;
                             TextualDescriptor[b] = tile.Textual;
                             isTraversable[b] = tile.traversable;
-                            grid[diasthr_i, diasthr_j] = new MyPathNode
+                            grid[tileX, tileY] = new MyPathNode
                             {
                                 IsWall = !tile.traversable,
-                                X = diasthr_i,
-                                Y = diasthr_j,
+                                X = tileX,
+                                Y = tileY,
                             };
                         }
 
                     }
 
-                    // i advances after NumberpfBlocks rows, so grid[i, j] is the tile at list
-                    // index i * NumberpfBlocks + j.
-                    diasthr_j++;
-                    if (diasthr_j == NumberpfBlocks)
+                    // i advances after NumberOfBlocks rows, so grid[i, j] is the tile at list
+                    // index i * NumberOfBlocks + j.
+                    tileY++;
+                    if (tileY == NumberOfBlocks)
                     {
 
-                        diasthr_i++; diasthr_j = 0;
+                        tileX++; tileY = 0;
                     }
                 }
 
@@ -971,32 +969,32 @@ namespace TwoCamerasTest
                 pictureBox13.Visible = true;
                 metroButton6.Enabled = false;
                 metroButton18.Enabled = false;
-                PathDesignes = false;
+                PathDesigned = false;
                 return false;
             }
         }
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The selected index is a list index, so it addresses list and TextualDescriptor
+            // The selected index is a list index, so it addresses MapTiles and TextualDescriptor
             // alike.
-            pictureBox2.Image = list[comboBox1.SelectedIndex];
+            pictureBox2.Image = MapTiles[comboBox1.SelectedIndex];
             textBox3.Text = TextualDescriptor[comboBox1.SelectedIndex];
         }
 
         private void metroButton3_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            CEDD_Descriptor.CEDD CEDDpn = new CEDD_Descriptor.CEDD();
+            CEDD_Descriptor.CEDD cedd = new CEDD_Descriptor.CEDD();
             DialogResult result = openFileDialog1.ShowDialog(); // Show the dialog.
             if (result == DialogResult.OK) // Test result.
             {
-                NewBitmapToadd = new Bitmap(openFileDialog1.FileName);
-                pictureBox3.Image = NewBitmapToadd;
+                NewBitmapToAdd = new Bitmap(openFileDialog1.FileName);
+                pictureBox3.Image = NewBitmapToAdd;
 
 
                 // The descriptor is taken at load time. Save stores this array, not the picture.
-                CEDDpnNew = CEDDpn.Apply(NewBitmapToadd);
+                NewTileDescriptor = cedd.Apply(NewBitmapToAdd);
                 metroButton4.Enabled = true;
             }
             Cursor.Current = Cursors.Default;
@@ -1012,7 +1010,7 @@ namespace TwoCamerasTest
             {
                 DB t = new DB();
                 string op = "";
-                t.Visual = CEDDpnNew;
+                t.Visual = NewTileDescriptor;
                 t.Textual = textBox2.Text;
                 if (checkBox1.Checked) t.traversable = true;
                 else t.traversable = false;
@@ -1020,14 +1018,14 @@ namespace TwoCamerasTest
                 // The same file IdentifyTiles reads.
                 if (File.Exists("database.txt"))
                 {
-                    String check = File.ReadAllText("database.txt");
+                    String databaseText = File.ReadAllText("database.txt");
 
-                    List<DB> pfObjectsList = JsonConvert.DeserializeObject<List<DB>>(check);
+                    List<DB> libraryEntries = JsonConvert.DeserializeObject<List<DB>>(databaseText);
 
-                    pfObjectsList.Add(t);
+                    libraryEntries.Add(t);
 
 
-                    op = JsonConvert.SerializeObject(pfObjectsList, Formatting.Indented);
+                    op = JsonConvert.SerializeObject(libraryEntries, Formatting.Indented);
                 }
                 else
                 {
@@ -1057,18 +1055,18 @@ namespace TwoCamerasTest
             if (!DisplayCaptions) return;
             try
             {
-                double HorizontalBLock = pictureBox1.Width / NumberpfBlocks;
-                double VerticalBLock = pictureBox1.Height / NumberpfBlocks;
+                double HorizontalBlock = pictureBox1.Width / NumberOfBlocks;
+                double VerticalBlock = pictureBox1.Height / NumberOfBlocks;
                 // Ceiling gives the 1-based column k and row j. Pixel 0 yields 0 and is clamped
                 // into the first block.
-                double k = Math.Ceiling((double)e.X / HorizontalBLock);
+                double k = Math.Ceiling((double)e.X / HorizontalBlock);
                 if (k == 0) k = 1;
-                double j = Math.Ceiling((double)e.Y / VerticalBLock);
+                double j = Math.Ceiling((double)e.Y / VerticalBlock);
                 if (j == 0) j = 1;
                 // This is (k-1)·N + (j-1), the list index. Example with 5 tiles: k = 2, j = 3
                 // gives 10 - 2 - 1 = 7. Pointer positions past the last whole block index past the
                 // arrays and are dropped by the empty catch.
-                double Found = k * NumberpfBlocks - (NumberpfBlocks - j) - 1;
+                double Found = k * NumberOfBlocks - (NumberOfBlocks - j) - 1;
                 label1.Location = new Point(e.X - 3, e.Y - 3);
                 label1.Text = TextualDescriptor[(int)Found];
             }
@@ -1087,19 +1085,19 @@ namespace TwoCamerasTest
             try
             {
 
-                HorizontalBLock = pictureBox1.Width / NumberpfBlocks;
-                VerticalBLock = pictureBox1.Height / NumberpfBlocks;
+                HorizontalBlock = pictureBox1.Width / NumberOfBlocks;
+                VerticalBlock = pictureBox1.Height / NumberOfBlocks;
 
                 MouseEventArgs me = (MouseEventArgs)e;
                 Point coordinates = me.Location;
 
 
-                double k = Math.Ceiling((double)coordinates.X / HorizontalBLock);
+                double k = Math.Ceiling((double)coordinates.X / HorizontalBlock);
                 if (k == 0) k = 1;
-                double j = Math.Ceiling((double)coordinates.Y / VerticalBLock);
+                double j = Math.Ceiling((double)coordinates.Y / VerticalBlock);
                 if (j == 0) j = 1;
 
-                double Found = k * NumberpfBlocks - (NumberpfBlocks - j) - 1;
+                double Found = k * NumberOfBlocks - (NumberOfBlocks - j) - 1;
                 // Walls can be neither start, end nor part of a clicked route.
                 if (!isTraversable[(int)Found]) return;
 
@@ -1112,26 +1110,26 @@ namespace TwoCamerasTest
                     switch (me.Button)
                     {
                         case System.Windows.Forms.MouseButtons.Left:
-                            StartPath = k * NumberpfBlocks - (NumberpfBlocks - j) - 1;
+                            StartPath = k * NumberOfBlocks - (NumberOfBlocks - j) - 1;
                             // Switches to zero-based indices to place the marker over the tile.
                             k = k - 1;
                             j = j - 1;
-                            pictureBox5.Width = (int)HorizontalBLock;
-                            pictureBox5.Height = (int)VerticalBLock;
-                            pictureBox5.Location = new Point((int)(k * HorizontalBLock), (int)(j * VerticalBLock));
+                            pictureBox5.Width = (int)HorizontalBlock;
+                            pictureBox5.Height = (int)VerticalBlock;
+                            pictureBox5.Location = new Point((int)(k * HorizontalBlock), (int)(j * VerticalBlock));
                             pictureBox5.Visible = true;
                             metroButton9.Visible = true;
                             StartSelected = true;
                             break;
                         case System.Windows.Forms.MouseButtons.Right:
-                            EndPath = k * NumberpfBlocks - (NumberpfBlocks - j) - 1;
-                            pictureBox6.Width = (int)HorizontalBLock;
-                            pictureBox6.Height = (int)VerticalBLock;
+                            EndPath = k * NumberOfBlocks - (NumberOfBlocks - j) - 1;
+                            pictureBox6.Width = (int)HorizontalBlock;
+                            pictureBox6.Height = (int)VerticalBlock;
                             k = k - 1;
                             j = j - 1;
-                            pictureBox6.Location = new Point((int)(k * HorizontalBLock), (int)(j * VerticalBLock));
+                            pictureBox6.Location = new Point((int)(k * HorizontalBlock), (int)(j * VerticalBlock));
                             pictureBox6.Visible = true;
-                            EnaSelected = true;
+                            EndSelected = true;
                             break;
 
                     }
@@ -1139,26 +1137,26 @@ namespace TwoCamerasTest
                 else
                 {
                     Bitmap SelectEditPath = new Bitmap(pictureBox1.Image);
-                    double VerticalBLock2 = pictureBox1.Width / NumberpfBlocks;
-                    double HorizontalBLock2 = pictureBox1.Height / NumberpfBlocks;
+                    double HorizontalBlock2 = pictureBox1.Width / NumberOfBlocks;
+                    double VerticalBlock2 = pictureBox1.Height / NumberOfBlocks;
 
-                    k = Math.Ceiling((double)coordinates.X / VerticalBLock2);
+                    k = Math.Ceiling((double)coordinates.X / HorizontalBlock2);
                     if (k == 0) k = 1;
-                    j = Math.Ceiling((double)coordinates.Y / HorizontalBLock2);
+                    j = Math.Ceiling((double)coordinates.Y / VerticalBlock2);
                     if (j == 0) j = 1;
                     k -= 1;
                     j -= 1;
 
                     // From here block sizes are in image pixels, since SelectEditPath has the
                     // image's resolution, not the box's.
-                    VerticalBLock2 = (double)SelectEditPath.Width / (double)NumberpfBlocks;
-                    HorizontalBLock2 = (double)SelectEditPath.Height / (double)NumberpfBlocks;
+                    HorizontalBlock2 = (double)SelectEditPath.Width / (double)NumberOfBlocks;
+                    VerticalBlock2 = (double)SelectEditPath.Height / (double)NumberOfBlocks;
                     // The first manual tile must be the chosen start. OriginalPoint then tracks
                     // the last accepted tile.
-                    if (tNumberofManualSteps == 0)
+                    if (NumberOfManualSteps == 0)
                     {
-                        int OriginalX = (int)(StartPath / NumberpfBlocks);
-                        int OriginalY = (int)(StartPath % NumberpfBlocks);
+                        int OriginalX = (int)(StartPath / NumberOfBlocks);
+                        int OriginalY = (int)(StartPath % NumberOfBlocks);
                         OriginalPoint[0] = OriginalX;
                         OriginalPoint[1] = OriginalY;
                         if (((int)k != OriginalX) || ((int)j != OriginalY))
@@ -1181,13 +1179,13 @@ namespace TwoCamerasTest
                             {
                                 Cursor.Current = Cursors.Hand;
                                 // A first visit paints and counts the tile. A repeat is added to
-                                // the route only if confirmed, and tNumberofManualSteps does not
+                                // the route only if confirmed, and NumberOfManualSteps does not
                                 // grow.
                                 if (UserPath[(int)k, (int)j] == 0)
                                 {
-                                    g.FillRectangle(highlightBrush, (float)(k * VerticalBLock2), (float)(j * HorizontalBLock2), (float)VerticalBLock2, (float)HorizontalBLock2);
+                                    g.FillRectangle(highlightBrush, (float)(k * HorizontalBlock2), (float)(j * VerticalBlock2), (float)HorizontalBlock2, (float)VerticalBlock2);
                                     UserPath[(int)k, (int)j] = 1;
-                                    tNumberofManualSteps++;
+                                    NumberOfManualSteps++;
                                     DestinationPaintX[OverallTilesVisited] = (int)k;
                                     DestinationPaintY[OverallTilesVisited] = (int)j;
                                     OverallTilesVisited++;
@@ -1220,12 +1218,12 @@ namespace TwoCamerasTest
             }
             catch { }
             // Draw Path needs both ends chosen; Control also needs a drawn path.
-            if (EnaSelected && StartSelected)
+            if (EndSelected && StartSelected)
             {
                 metroButton6.Enabled = true;
             }
 
-            if (EnaSelected && StartSelected && PathDesignes)
+            if (EndSelected && StartSelected && PathDesigned)
             {
                 metroButton6.Enabled = true;
                 metroButton18.Enabled = true;
@@ -1244,9 +1242,9 @@ namespace TwoCamerasTest
                 selectionBrush = new SolidBrush(System.Drawing.Color.FromArgb(0, 72, 145, 220));
                 Design = false;
                 LoadedImage = new Bitmap(openFileDialog1.FileName);
-                // Two bitmaps from one file. LoadedImage may be cropped later, while DoNotPlay
+                // Two bitmaps from one file. LoadedImage may be cropped later, while UncroppedImage
                 // keeps the full size that Select Region scales against.
-                DoNotPlay = new Bitmap(openFileDialog1.FileName);
+                UncroppedImage = new Bitmap(openFileDialog1.FileName);
                 pictureBox4.Image = LoadedImage;
                 metroRadioButton1.Enabled = true;
                 metroButton8.Enabled = true;
@@ -1295,12 +1293,12 @@ namespace TwoCamerasTest
         /// </summary>
         private unsafe void metroButton6_Click(object sender, EventArgs e)
         {
-            PathDesignes = true;
+            PathDesigned = true;
             // Changes is created here, so Monitor and Clean depend on a drawn path.
-            Changes = new int[NumberpfBlocks, NumberpfBlocks];
+            Changes = new int[NumberOfBlocks, NumberOfBlocks];
             checkBox3.Checked = false;
             timer1.Stop();
-            pictureBox1.Image = Imputimage;
+            pictureBox1.Image = InputImage;
             pictureBox1.Refresh();
             label3.Text = "";
             pictureBox14.Image = null;
@@ -1311,9 +1309,9 @@ namespace TwoCamerasTest
 
             MySolver<MyPathNode, object> aStar = new MySolver<MyPathNode, object>(grid);
 
-            for (int i = 0; i < NumberpfBlocks; i++)
+            for (int i = 0; i < NumberOfBlocks; i++)
             {
-                for (int j = 0; j < NumberpfBlocks; j++)
+                for (int j = 0; j < NumberOfBlocks; j++)
                 {
                     OptimumPath[i, j] = 0;
                     UserPath[i, j] = 0;
@@ -1322,13 +1320,13 @@ namespace TwoCamerasTest
                     path_int++;
                 }
             }
-            tNumberofManualSteps = 0;
+            NumberOfManualSteps = 0;
             // Each Point(x, y) is decoded from a tile index, and the solver works on grid[x, y].
-            path = aStar.Search(new Point((int)(StartPath / NumberpfBlocks), (int)(StartPath % NumberpfBlocks)), new Point((int)(EndPath / NumberpfBlocks), (int)(EndPath % NumberpfBlocks)), null);
+            path = aStar.Search(new Point((int)(StartPath / NumberOfBlocks), (int)(StartPath % NumberOfBlocks)), new Point((int)(EndPath / NumberOfBlocks), (int)(EndPath % NumberOfBlocks)), null);
 
 
-            double prop_y = (double)Imputimage.Height / (double)NumberpfBlocks;
-            double prop_x = (double)Imputimage.Width / (double)NumberpfBlocks;
+            double prop_y = (double)InputImage.Height / (double)NumberOfBlocks;
+            double prop_x = (double)InputImage.Width / (double)NumberOfBlocks;
 
 
 
@@ -1339,14 +1337,14 @@ namespace TwoCamerasTest
             // replays from the same heading.
             int BackUpOrientation = Orientation;
 
-            Bitmap pictureBoxD = new Bitmap(Imputimage);
+            Bitmap routeImage = new Bitmap(InputImage);
 
             label3.Text = "";
             try
             {
                 int j = 0;
-                int PreviousStepX = (int)(StartPath / NumberpfBlocks);
-                int PreviousStepY = (int)(StartPath % NumberpfBlocks);
+                int PreviousStepX = (int)(StartPath / NumberOfBlocks);
+                int PreviousStepY = (int)(StartPath % NumberOfBlocks);
                 foreach (var e1 in path)
                 {
                     OriginalPaintX[OverallTilesToBeVisited] = e1.X;
@@ -1354,9 +1352,9 @@ namespace TwoCamerasTest
                     OptimumPath[e1.X, e1.Y] = 1;
                     OverallTilesToBeVisited++;
                     BlockCount++;
-                    using (Graphics g = Graphics.FromImage(pictureBoxD))
+                    using (Graphics g = Graphics.FromImage(routeImage))
                     {
-                        using (Brush ersd = new SolidBrush(Color.FromArgb(210, 255, 0, 0)))
+                        using (Brush routeBrush = new SolidBrush(Color.FromArgb(210, 255, 0, 0)))
                         {
                             // Each step emits the turns from the current heading to the step's
                             // direction, then one " UP ". Example: facing 1 and stepping to a
@@ -1462,13 +1460,13 @@ namespace TwoCamerasTest
 
                             // The rectangle is in image pixels via prop_x and prop_y, not box
                             // pixels.
-                            g.FillRectangle(ersd, (float)e1.X * (float)prop_x, (float)e1.Y * (float)prop_y, (float)prop_x, (float)prop_y);
+                            g.FillRectangle(routeBrush, (float)e1.X * (float)prop_x, (float)e1.Y * (float)prop_y, (float)prop_x, (float)prop_y);
                         }
                     }
                 }
                 metroButton7.Enabled = true;
                 Orientation = BackUpOrientation;
-                pictureBox1.Image = pictureBoxD;
+                pictureBox1.Image = routeImage;
 
 
                 // Every word is padded with spaces on both sides, so merging the doubled spaces
@@ -1562,12 +1560,12 @@ namespace TwoCamerasTest
             // Clears the student's route and OverallTilesVisited, which metroButton26 then refills
             // from this run.
             CleanCustomPath();
-            double HorizontalBLock = pictureBox1.Width / NumberpfBlocks;
-            double VerticalBLock = pictureBox1.Height / NumberpfBlocks;
+            double HorizontalBlock = pictureBox1.Width / NumberOfBlocks;
+            double VerticalBlock = pictureBox1.Height / NumberOfBlocks;
             
-            YY = 0;
-            int PreviousStepX = (int)(StartPath / NumberpfBlocks);
-            int PreviousStepY = (int)(StartPath % NumberpfBlocks);
+            DrivenTiles = 0;
+            int PreviousStepX = (int)(StartPath / NumberOfBlocks);
+            int PreviousStepY = (int)(StartPath % NumberOfBlocks);
             timer1.Stop();
             int BackupX = pictureBox5.Location.X;
             int BackupY = pictureBox5.Location.Y;
@@ -1580,9 +1578,9 @@ namespace TwoCamerasTest
             // one tile.
             DestinationPaintXTemp = new int[StepByStepCommand.Length + 1];
             DestinationPaintYTemp = new int[StepByStepCommand.Length + 1];
-            DestinationPaintXTemp[YY] = PreviousStepX;
-            DestinationPaintYTemp[YY] = PreviousStepY;
-            YY++;
+            DestinationPaintXTemp[DrivenTiles] = PreviousStepX;
+            DestinationPaintYTemp[DrivenTiles] = PreviousStepY;
+            DrivenTiles++;
             
             foreach (string st in StepByStepCommand)
             {
@@ -1592,35 +1590,35 @@ namespace TwoCamerasTest
                 {
                     if (Orientation == 1)
                     {
-                        pictureBox5.Location = new Point(pictureBox5.Location.X, (int)(pictureBox5.Location.Y - VerticalBLock));
+                        pictureBox5.Location = new Point(pictureBox5.Location.X, (int)(pictureBox5.Location.Y - VerticalBlock));
                     }
                     if (Orientation == 3)
                     {
-                        pictureBox5.Location = new Point(pictureBox5.Location.X, (int)(pictureBox5.Location.Y + VerticalBLock));
+                        pictureBox5.Location = new Point(pictureBox5.Location.X, (int)(pictureBox5.Location.Y + VerticalBlock));
                     }
                     if (Orientation == 2)
                     {
-                        pictureBox5.Location = new Point((int)(pictureBox5.Location.X - HorizontalBLock), pictureBox5.Location.Y);
+                        pictureBox5.Location = new Point((int)(pictureBox5.Location.X - HorizontalBlock), pictureBox5.Location.Y);
                     }
                     if (Orientation == 4)
                     {
-                        pictureBox5.Location = new Point((int)(pictureBox5.Location.X + HorizontalBLock), pictureBox5.Location.Y);
+                        pictureBox5.Location = new Point((int)(pictureBox5.Location.X + HorizontalBlock), pictureBox5.Location.Y);
                     }
 
-                    // Converts the marker's pixels to a 1-based column and row, and ExtraD is then
+                    // Converts the marker's pixels to a 1-based column and row, and Found is then
                     // the list index. A position off the map, above or below included, indexes
                     // outside isTraversable and lands in the catch below.
-                    double d = Math.Ceiling((double)(pictureBox5.Location.X / HorizontalBLock));
-d += 1;
-double y = Math.Ceiling((double)(pictureBox5.Location.Y / VerticalBLock));
-y += 1;
-                    double ExtraD = (y < 1 || y > NumberpfBlocks) ? -1 : d * NumberpfBlocks - (NumberpfBlocks - y) - 1;
-                    DestinationPaintXTemp[YY] = (int)d-1;
-                    DestinationPaintYTemp[YY] = (int)y-1;
-                    YY++;
+                    double d = Math.Ceiling(pictureBox5.Location.X / HorizontalBlock);
+                    d += 1;
+                    double y = Math.Ceiling(pictureBox5.Location.Y / VerticalBlock);
+                    y += 1;
+                    double Found = (y < 1 || y > NumberOfBlocks) ? -1 : d * NumberOfBlocks - (NumberOfBlocks - y) - 1;
+                    DestinationPaintXTemp[DrivenTiles] = (int)d-1;
+                    DestinationPaintYTemp[DrivenTiles] = (int)y-1;
+                    DrivenTiles++;
                     try
                     {
-                        if (!isTraversable[(int)ExtraD])
+                        if (!isTraversable[(int)Found])
                         {
                             Image backupImage = pictureBox5.Image;
                             pictureBox5.Image = pictureBox22.Image;
@@ -1657,32 +1655,32 @@ y += 1;
                 {
                     if (Orientation == 3)
                     {
-                        pictureBox5.Location = new Point(pictureBox5.Location.X, (int)(pictureBox5.Location.Y - VerticalBLock));
+                        pictureBox5.Location = new Point(pictureBox5.Location.X, (int)(pictureBox5.Location.Y - VerticalBlock));
                     }
                     if (Orientation == 1)
                     {
-                        pictureBox5.Location = new Point(pictureBox5.Location.X, (int)(pictureBox5.Location.Y + VerticalBLock));
+                        pictureBox5.Location = new Point(pictureBox5.Location.X, (int)(pictureBox5.Location.Y + VerticalBlock));
                     }
                     if (Orientation == 4)
                     {
-                        pictureBox5.Location = new Point((int)(pictureBox5.Location.X - HorizontalBLock), pictureBox5.Location.Y);
+                        pictureBox5.Location = new Point((int)(pictureBox5.Location.X - HorizontalBlock), pictureBox5.Location.Y);
                     }
                     if (Orientation == 2)
                     {
-                        pictureBox5.Location = new Point((int)(pictureBox5.Location.X + HorizontalBLock), pictureBox5.Location.Y);
+                        pictureBox5.Location = new Point((int)(pictureBox5.Location.X + HorizontalBlock), pictureBox5.Location.Y);
                     }
 
-                    double d = Math.Ceiling((double)(pictureBox5.Location.X / HorizontalBLock));
+                    double d = Math.Ceiling(pictureBox5.Location.X / HorizontalBlock);
                     d += 1;
-                    double y = Math.Ceiling((double)(pictureBox5.Location.Y / VerticalBLock));
+                    double y = Math.Ceiling(pictureBox5.Location.Y / VerticalBlock);
                     y += 1;
-                    double ExtraD = (y < 1 || y > NumberpfBlocks) ? -1 : d * NumberpfBlocks - (NumberpfBlocks - y) - 1;
-                    DestinationPaintXTemp[YY] = (int)d - 1;
-                    DestinationPaintYTemp[YY] = (int)y - 1;
-                    YY++;
+                    double Found = (y < 1 || y > NumberOfBlocks) ? -1 : d * NumberOfBlocks - (NumberOfBlocks - y) - 1;
+                    DestinationPaintXTemp[DrivenTiles] = (int)d - 1;
+                    DestinationPaintYTemp[DrivenTiles] = (int)y - 1;
+                    DrivenTiles++;
                     try
                     {
-                        if (!isTraversable[(int)ExtraD])
+                        if (!isTraversable[(int)Found])
                         {
                             MetroFramework.MetroMessageBox.Show(this, "The path contains one or more non-traversable tiles", "Dallenor Robotics Studio", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             pictureBox5.Location = new Point(BackupX, BackupY);
@@ -1719,10 +1717,10 @@ y += 1;
             {
                 rotateRobotL();
             }
-            int StateX = (int)(EndPath / NumberpfBlocks);
-            int StateY = (int)(EndPath % NumberpfBlocks);
+            int StateX = (int)(EndPath / NumberOfBlocks);
+            int StateY = (int)(EndPath % NumberOfBlocks);
             // Set is enabled only when the run ended on the destination tile.
-            if ((DestinationPaintXTemp[YY - 1] != StateX) || (DestinationPaintYTemp[YY - 1] != StateY))
+            if ((DestinationPaintXTemp[DrivenTiles - 1] != StateX) || (DestinationPaintYTemp[DrivenTiles - 1] != StateY))
             {
                 metroButton26.Enabled = false;
             }
@@ -1842,7 +1840,7 @@ y += 1;
                 label3.Text = "";
                 pictureBox6.Visible = false;
                 pictureBox5.Visible = false;
-                pictureBox1.Image = Imputimage;
+                pictureBox1.Image = InputImage;
                 pictureBox1.Refresh();
                 panel11.Enabled = true;
                 metroButton7.Enabled = false;
@@ -1854,7 +1852,7 @@ y += 1;
                 metroTabControl2.Enabled = true;
                 pictureBox6.Visible = true;
                 pictureBox5.Visible = true;
-                pictureBox1.Image = Imputimage;
+                pictureBox1.Image = InputImage;
                 pictureBox1.Refresh();
                 panel11.Enabled = false;
             }
@@ -1867,20 +1865,20 @@ y += 1;
         private void initializeCustomDraw()
         {
             Bitmap SelectEditPath = new Bitmap(pictureBox1.Image);
-            double HorizontalBLock2 = (double)SelectEditPath.Width / (double)NumberpfBlocks;
-            double VerticalBLock2 = (double)SelectEditPath.Height / (double)NumberpfBlocks;
-            int OriginalX = (int)(StartPath / NumberpfBlocks);
-            int OriginalY = (int)(StartPath % NumberpfBlocks);
+            double HorizontalBlock2 = (double)SelectEditPath.Width / (double)NumberOfBlocks;
+            double VerticalBlock2 = (double)SelectEditPath.Height / (double)NumberOfBlocks;
+            int OriginalX = (int)(StartPath / NumberOfBlocks);
+            int OriginalY = (int)(StartPath % NumberOfBlocks);
             Pen p = new Pen(Brushes.GreenYellow);
             p.Width = 28;
-            Rectangle r = new Rectangle((int)(OriginalX * HorizontalBLock2), (int)(OriginalY * VerticalBLock2), (int)HorizontalBLock2, (int)VerticalBLock2);
+            Rectangle r = new Rectangle((int)(OriginalX * HorizontalBlock2), (int)(OriginalY * VerticalBlock2), (int)HorizontalBlock2, (int)VerticalBlock2);
 
-            OriginalX = (int)(EndPath / NumberpfBlocks);
-            OriginalY = (int)(EndPath % NumberpfBlocks);
+            OriginalX = (int)(EndPath / NumberOfBlocks);
+            OriginalY = (int)(EndPath % NumberOfBlocks);
             Pen p1 = new Pen(Brushes.OrangeRed);
             p1.Width = 28;
 
-            Rectangle r1 = new Rectangle((int)(OriginalX * HorizontalBLock2), (int)(OriginalY * VerticalBLock2), (int)HorizontalBLock2, (int)VerticalBLock2);
+            Rectangle r1 = new Rectangle((int)(OriginalX * HorizontalBlock2), (int)(OriginalY * VerticalBlock2), (int)HorizontalBlock2, (int)VerticalBlock2);
 
             using (Graphics g = Graphics.FromImage(SelectEditPath))
             {
@@ -1896,19 +1894,19 @@ y += 1;
         {
             StopCameras();
             timer2.Stop();
-            for (int i = 0; i < NumberpfBlocks; i++)
+            for (int i = 0; i < NumberOfBlocks; i++)
             {
-                for (int j = 0; j < NumberpfBlocks; j++)
+                for (int j = 0; j < NumberOfBlocks; j++)
                 {
                     Changes[j, i] = 0;
                 }
             }
             label3.Text = "";
             timer1.Stop();
-            pictureBox1.Image = Imputimage;
+            pictureBox1.Image = InputImage;
             pictureBox1.Refresh();
             panel11.Enabled = true;
-            tNumberofManualSteps = 0;
+            NumberOfManualSteps = 0;
             CleanCustomPath();
             label3.Text = "";
             pictureBox14.Image = null;
@@ -1922,9 +1920,9 @@ y += 1;
         {
             int MyPointer = 0;
             OverallTilesVisited = 0;
-            for (int i = 0; i < NumberpfBlocks; i++)
+            for (int i = 0; i < NumberOfBlocks; i++)
             {
-                for (int j = 0; j < NumberpfBlocks; j++)
+                for (int j = 0; j < NumberOfBlocks; j++)
                 {
                     UserPath[i, j] = 0;
                     DestinationPaintX[MyPointer] = 0;
@@ -1942,10 +1940,10 @@ y += 1;
         {
             label3.Text = "";
             // Saved before drawing so the route can be removed again.
-            RemoveCheAt = new Bitmap(pictureBox1.Image);
+            MapBeforeOptimum = new Bitmap(pictureBox1.Image);
             Bitmap DrawRobotOnMap = new Bitmap(pictureBox1.Image);
-            double prop_y = (double)Imputimage.Height / (double)NumberpfBlocks;
-            double prop_x = (double)Imputimage.Width / (double)NumberpfBlocks;
+            double prop_y = (double)InputImage.Height / (double)NumberOfBlocks;
+            double prop_x = (double)InputImage.Width / (double)NumberOfBlocks;
             panel5.Enabled = false;
             metroTabControl2.Enabled = false;
             panel2.Enabled = false;
@@ -1965,7 +1963,7 @@ y += 1;
                 }
                 else
                 {
-                    Brush ersd = new SolidBrush(Color.Silver);
+                    Brush routeBrush = new SolidBrush(Color.Silver);
                     using (Graphics g = Graphics.FromImage(DrawRobotOnMap))
                     {
                     using (Pen whitePen = new Pen(Brushes.White))
@@ -1975,13 +1973,13 @@ y += 1;
                           new Point(Convert.ToInt32(e1.X * prop_x + prop_x / 2), Convert.ToInt32(e1.Y * prop_y + prop_y / 2))
                           );
 
-                        g.FillEllipse(ersd, Convert.ToInt32(e1.X * prop_x + prop_x / 2) - (int)(prop_x / 6), Convert.ToInt32(e1.Y * prop_y + prop_y / 2) - (int)(prop_y / 6), (int)(prop_x / 3), (int)(prop_y / 3));
+                        g.FillEllipse(routeBrush, Convert.ToInt32(e1.X * prop_x + prop_x / 2) - (int)(prop_x / 6), Convert.ToInt32(e1.Y * prop_y + prop_y / 2) - (int)(prop_y / 6), (int)(prop_x / 3), (int)(prop_y / 3));
                         backupX = e1.X;
                         backupY = e1.Y;
                         }
                         
                     }
-                    ersd.Dispose();
+                    routeBrush.Dispose();
                 }
             }
             pictureBox1.Image = DrawRobotOnMap;
@@ -1993,7 +1991,7 @@ y += 1;
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            pictureBox1.Image = RemoveCheAt;
+            pictureBox1.Image = MapBeforeOptimum;
             timer1.Stop();
             panel5.Enabled = true;
             metroTabControl2.Enabled = true;
@@ -2010,14 +2008,14 @@ y += 1;
         {
             StopCameras();
             timer2.Stop();
-            int StateX = (int)(EndPath / NumberpfBlocks);
-            int StateY = (int)(EndPath % NumberpfBlocks);
+            int StateX = (int)(EndPath / NumberOfBlocks);
+            int StateY = (int)(EndPath % NumberOfBlocks);
             label3.Text = "";
             if (OverallTilesVisited == 0) return;
             for (int i = 0; i < OverallTilesVisited; i++)
             {
                 // x * N + y, the same list index used for isTraversable elsewhere.
-                double GridCheck = DestinationPaintX[i] * NumberpfBlocks + DestinationPaintY[i];
+                double GridCheck = DestinationPaintX[i] * NumberOfBlocks + DestinationPaintY[i];
 
                 if (!isTraversable[(int)GridCheck])
                 {
@@ -2033,8 +2031,8 @@ y += 1;
             }
             else
             {
-                StateX = (int)(StartPath / NumberpfBlocks);
-                StateY = (int)(StartPath % NumberpfBlocks);
+                StateX = (int)(StartPath / NumberOfBlocks);
+                StateY = (int)(StartPath % NumberOfBlocks);
                 if ((DestinationPaintX[0] != StateX) || (DestinationPaintY[0] != StateY))
                 {
                     MetroFramework.MetroMessageBox.Show(this, "The first tile of the designed route does not much the starting point", "Dallenor Robotics Studio", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -2050,19 +2048,19 @@ y += 1;
                         
                         IEnumerable<MyPathNode> path1, path2;
                         bool Stop = true;
-                        int YY = 0;
+                        int DivergenceStep = 0;
                         // Walks both routes in step to the first tile where they differ and the
-                        // shortest remaining distances to each route's end also differ. YY ends at
+                        // shortest remaining distances to each route's end also differ. DivergenceStep ends at
                         // that step, or at Limit if there is none.
                         int Limit = Math.Min(OverallTilesToBeVisited, OverallTilesVisited);
                         do
                         {
-                            if ((new Point(OriginalPaintX[YY], OriginalPaintY[YY]) != new Point(DestinationPaintX[YY], DestinationPaintY[YY])))
+                            if ((new Point(OriginalPaintX[DivergenceStep], OriginalPaintY[DivergenceStep]) != new Point(DestinationPaintX[DivergenceStep], DestinationPaintY[DivergenceStep])))
                             {
 
-                                path1 = aStar.Search(new Point(OriginalPaintX[YY], OriginalPaintY[YY]), new Point(OriginalPaintX[OverallTilesToBeVisited - 1], OriginalPaintY[OverallTilesToBeVisited - 1]), null);
+                                path1 = aStar.Search(new Point(OriginalPaintX[DivergenceStep], OriginalPaintY[DivergenceStep]), new Point(OriginalPaintX[OverallTilesToBeVisited - 1], OriginalPaintY[OverallTilesToBeVisited - 1]), null);
                                 
-                                path2 = aStar.Search(new Point(DestinationPaintX[YY], DestinationPaintY[YY]), new Point(DestinationPaintX[OverallTilesVisited - 1], DestinationPaintY[OverallTilesVisited - 1]), null);
+                                path2 = aStar.Search(new Point(DestinationPaintX[DivergenceStep], DestinationPaintY[DivergenceStep]), new Point(DestinationPaintX[OverallTilesVisited - 1], DestinationPaintY[OverallTilesVisited - 1]), null);
                                 
                                 int i = 0;
                                 foreach (var e1 in path1)
@@ -2081,11 +2079,11 @@ y += 1;
                                 }
                                 else
                                 {
-                                    YY++;
+                                    DivergenceStep++;
                                 }
                             }
-                            else YY++;
-                            if (YY >= Limit) Stop = false;
+                            else DivergenceStep++;
+                            if (DivergenceStep >= Limit) Stop = false;
 
                         } while (Stop);
 
@@ -2093,16 +2091,16 @@ y += 1;
                         FuzzyScore F = new FuzzyScore();
                         // Y is the percentage of extra tiles, capped at 100. Z is how far along
                         // the optimum the two routes agree. Example: an optimum of 4, a student
-                        // route of 6 and YY = 1 give X = 2, Y = 50 and Z = 25.
+                        // route of 6 and DivergenceStep = 1 give X = 2, Y = 50 and Z = 25.
                         double X = Math.Abs(OverallTilesVisited - OptimumMoves);
-                        double Y = ((double)X * 100.0 / (double)OptimumMoves);
+                        double Y = (X * 100.0 / OptimumMoves);
                         
                         if (Y > 100) Y = 100;
-                        double Z = ((double)(100 * YY) / (double)OptimumMoves);
+                        double Z = ((double)(100 * DivergenceStep) / (double)OptimumMoves);
                         double fuzzyoutput = F.Apply(Y, 100 - Z);
                         // Convert.ToInt32 rounds halves to even. Example: an output of 50 gives
                         // Step 2 (2.5 rounds down) and 70 gives Step 4 (3.5 rounds up).
-                        int Step = Convert.ToInt32((double)fuzzyoutput / 20);
+                        int Step = Convert.ToInt32(fuzzyoutput / 20);
                         if (Step <= 1)
                         {
                             pictureBox14.Image = pictureBox15.Image;
@@ -2111,20 +2109,20 @@ y += 1;
                         if (Step == 2)
                         {
                             pictureBox14.Image = pictureBox16.Image;
-                            int RandomStop = YY + r.Next(YY);
+                            int RandomStop = DivergenceStep + r.Next(DivergenceStep);
                             label3.Text = QuotesScore[r.Next(4)] + System.Environment.NewLine + "You are only " + X + " tiles away from the optimum solution. Let's revisit your route and slightly modify your decision about a tile located no longer than " + RandomStop + " tiles away from the begining ;)";
                         }
 
                         if (Step == 3)
                         {
                             pictureBox14.Image = pictureBox17.Image;
-                            int RandomStop = YY + r.Next(YY);
-                            label3.Text = QuotesScore[r.Next(4)] + System.Environment.NewLine + "You are only " + X + " tiles away from the optimum solution. Let's revisit your route and slightly modify your decision about a tile located no longer than " + RandomStop + " tiles away from the begining. The tile dipicts:"+TextualDescriptor[DestinationPaintX[YY] * NumberpfBlocks + DestinationPaintY[YY]];
+                            int RandomStop = DivergenceStep + r.Next(DivergenceStep);
+                            label3.Text = QuotesScore[r.Next(4)] + System.Environment.NewLine + "You are only " + X + " tiles away from the optimum solution. Let's revisit your route and slightly modify your decision about a tile located no longer than " + RandomStop + " tiles away from the begining. The tile dipicts:"+TextualDescriptor[DestinationPaintX[DivergenceStep] * NumberOfBlocks + DestinationPaintY[DivergenceStep]];
                         }
                         if (Step == 4)
                         {
                             pictureBox14.Image = pictureBox18.Image;
-                            label3.Text = QuotesScore[r.Next(4)] + System.Environment.NewLine + "Let's revisit your route and slightly modify your decision about  the tile [" + DestinationPaintX[YY] + ", " + DestinationPaintY[YY] + "] ;)";
+                            label3.Text = QuotesScore[r.Next(4)] + System.Environment.NewLine + "Let's revisit your route and slightly modify your decision about  the tile [" + DestinationPaintX[DivergenceStep] + ", " + DestinationPaintY[DivergenceStep] + "] ;)";
 
                         }
                         if (Step == 5)
@@ -2132,21 +2130,21 @@ y += 1;
                             
                             
                             pictureBox14.Image = pictureBox19.Image;
-                            // Rebuilds Wholepath word by word up to the YY-th UP, so the hint
+                            // Rebuilds Wholepath word by word up to the DivergenceStep-th UP, so the hint
                             // gives the optimal commands up to the step where the routes diverge.
                             string[] Correct_Path = Wholepath.Split(' ');
-                            int PixelCounter = 0;
+                            int MoveCounter = 0;
                             string Replacement = "";
                             for(int i=0; i<Correct_Path.Length; i++)
                             {
                                 Replacement = Replacement + Correct_Path[i] + " ";
                                 if(Correct_Path[i]=="UP")
                                 {
-                                    PixelCounter++;
+                                    MoveCounter++;
                                 }
-                                if(PixelCounter==YY)
+                                if(MoveCounter==DivergenceStep)
                                 {
-                                    label3.Text = QuotesScore[r.Next(4)] + System.Environment.NewLine + "Let's revisit your route and slightly modify your decision about  the tile [" + DestinationPaintX[YY] + ", " + DestinationPaintY[YY] + "] " + System.Environment.NewLine+"Let me recomend you a path to start:"+Replacement;
+                                    label3.Text = QuotesScore[r.Next(4)] + System.Environment.NewLine + "Let's revisit your route and slightly modify your decision about  the tile [" + DestinationPaintX[DivergenceStep] + ", " + DestinationPaintY[DivergenceStep] + "] " + System.Environment.NewLine+"Let me recomend you a path to start:"+Replacement;
                                     break;
                                 }
                             }
@@ -2181,9 +2179,9 @@ y += 1;
         /// </summary>
         private void metroButton13_Click(object sender, EventArgs e)
         {
-            for (int i = 0; i < NumberpfBlocks; i++)
+            for (int i = 0; i < NumberOfBlocks; i++)
             {
-                for (int j = 0; j < NumberpfBlocks; j++)
+                for (int j = 0; j < NumberOfBlocks; j++)
                 {
                     Changes[j, i] = 0;
                 }
@@ -2205,7 +2203,7 @@ y += 1;
 
         /// <summary>
         /// Compares each live tile with the stored tile at the same index. A tile whose distance
-        /// first exceeds thress is marked and appended to the student's route. timer2 keeps the
+        /// first exceeds threshold is marked and appended to the student's route. timer2 keeps the
         /// default 100 ms interval.
         /// </summary>
         private void timer2_Tick(object sender, EventArgs e)
@@ -2219,24 +2217,24 @@ y += 1;
             }
 
             SplitFrame();
-            CEDD_Descriptor.CEDD test = new CEDD_Descriptor.CEDD();
-            int kef = 0;
-            for (int i = 0; i < NumberpfBlocks; i++)
+            CEDD_Descriptor.CEDD cedd = new CEDD_Descriptor.CEDD();
+            int tileIndex = 0;
+            for (int i = 0; i < NumberOfBlocks; i++)
             {
 
-                for (int j = 0; j < NumberpfBlocks; j++)
+                for (int j = 0; j < NumberOfBlocks; j++)
                 {
                     double Distance;
                     try
                     {
-                        Distance = TanimotoClassifier(test.Apply((Bitmap)Inputlist[kef]), test.Apply((Bitmap)list[kef]));
+                        Distance = TanimotoClassifier(cedd.Apply((Bitmap)FrameTiles[tileIndex]), cedd.Apply((Bitmap)MapTiles[tileIndex]));
                     }
                     catch
                     {
                         // A failed comparison counts as unchanged.
                         Distance = 0;
                     }
-                    if (Distance > thress)
+                    if (Distance > threshold)
                     {
                         // Each tile is appended once, in the order it first changed.
                         if (Changes[j, i] != 1)
@@ -2248,27 +2246,27 @@ y += 1;
                         }
                     }
 
-                    kef++;
+                    tileIndex++;
                 }
 
 
             }
 
             Bitmap SelectEditPath = new Bitmap(pictureBox1.Image);
-            double HorizontalBLock2 = SelectEditPath.Width / NumberpfBlocks;
-            double VerticalBLock2 = SelectEditPath.Height / NumberpfBlocks;
+            double HorizontalBlock2 = SelectEditPath.Width / NumberOfBlocks;
+            double VerticalBlock2 = SelectEditPath.Height / NumberOfBlocks;
 
 
             using (Graphics g = Graphics.FromImage(SelectEditPath))
             {
                 using (Brush highlightBrush = new SolidBrush(Color.FromArgb(255, 210, 0, 210)))
                 {
-                    for (int i = 0; i < NumberpfBlocks; i++)
+                    for (int i = 0; i < NumberOfBlocks; i++)
                     {
-                        for (int j = 0; j < NumberpfBlocks; j++)
+                        for (int j = 0; j < NumberOfBlocks; j++)
                         {
                             if (Changes[j, i] == 1)
-                                g.FillRectangle(highlightBrush, (float)(i * HorizontalBLock2), (float)(j * VerticalBLock2), (float)HorizontalBLock2, (float)VerticalBLock2);
+                                g.FillRectangle(highlightBrush, (float)(i * HorizontalBlock2), (float)(j * VerticalBlock2), (float)HorizontalBlock2, (float)VerticalBlock2);
                         }
                     }
                 }
@@ -2294,7 +2292,7 @@ y += 1;
 
         private void metroButton15_Click(object sender, EventArgs e)
         {
-            thress = trackBar1.Value;
+            threshold = trackBar1.Value;
         }
 
         private void pictureBox4_MouseDown(object sender, MouseEventArgs e)
@@ -2359,17 +2357,16 @@ y += 1;
             // pictureBox4 stretches the image, so each axis scales separately. Example: a 1200×876
             // image in the 300×219 box gives 4.0 on both axes, and (10, 10, 100, 50) becomes (40,
             // 40, 400, 200).
-            double xxx = (double)DoNotPlay.Width / (double)pictureBox4.Width;
-            double yyy = (double)DoNotPlay.Height / (double)pictureBox4.Height;
+            double scaleX = (double)UncroppedImage.Width / (double)pictureBox4.Width;
+            double scaleY = (double)UncroppedImage.Height / (double)pictureBox4.Height;
             if (Rect.X < 0) Rect.X = 0;
             if (Rect.Y < 0) Rect.Y = 0;
-            double zzz = Math.Max(xxx, yyy);
-            Rect.X = (int)(Rect.X * xxx);
-            Rect.Width = (int)(Rect.Width * xxx);
-            Rect.Y = (int)(Rect.Y * yyy);
-            Rect.Height = (int)(Rect.Height * yyy);
-            // Assumes LoadedImage and DoNotPlay have the same size.
-            LoadedImage = t.Clone(Rect, DoNotPlay.PixelFormat);
+            Rect.X = (int)(Rect.X * scaleX);
+            Rect.Width = (int)(Rect.Width * scaleX);
+            Rect.Y = (int)(Rect.Y * scaleY);
+            Rect.Height = (int)(Rect.Height * scaleY);
+            // Assumes LoadedImage and UncroppedImage have the same size.
+            LoadedImage = t.Clone(Rect, UncroppedImage.PixelFormat);
             pictureBox4.Image = LoadedImage;
             // Rect now holds image pixels, and a second press would scale it again. The button
             // stays off until a new load or capture.
@@ -2383,16 +2380,15 @@ y += 1;
         private void metroButton17_Click(object sender, EventArgs e)
         {
             metroButton16.Enabled = true;
-            Imputimage = videoSourcePlayer1.GetCurrentVideoFrame();
-            DoNotPlay = videoSourcePlayer1.GetCurrentVideoFrame();
-            LoadedImage = Imputimage;
+            InputImage = videoSourcePlayer1.GetCurrentVideoFrame();
+            UncroppedImage = videoSourcePlayer1.GetCurrentVideoFrame();
+            LoadedImage = InputImage;
             metroRadioButton1.Checked = true;
             StopCameras();
             metroButton1.Enabled = true;
             metroButton2.Enabled = false;
 
-            Bitmap test = new Bitmap(Imputimage);
-            pictureBox4.Image = test;
+            pictureBox4.Image = new Bitmap(InputImage);
             pictureBox4.Refresh();
 
             metroTabControl2.SelectedIndex = 0;
@@ -2436,7 +2432,7 @@ y += 1;
                     return;
                 }
                 activeconnection = true;
-                Message = ("Listening..");
+                Message = "Listening..";
                 try
                 {
                     HttpListenerContext context = web.GetContext();
@@ -2449,9 +2445,8 @@ y += 1;
                         response.ContentLength64 = response_buffer.Length;
                         System.IO.Stream output = response.OutputStream;
                         output.Write(response_buffer, 0, response_buffer.Length);
-                        Message = ("Busy");
-                        object obj = Message;
-                        backgroundWorker3.ReportProgress(0, obj);
+                        Message = "Busy";
+                        backgroundWorker3.ReportProgress(0, Message);
                         output.Close();
                     }
 
@@ -2470,9 +2465,8 @@ y += 1;
                         response.ContentLength64 = response_buffer.Length;
                         System.IO.Stream output = response.OutputStream;
                         output.Write(response_buffer, 0, response_buffer.Length);
-                        Message = (Value);
-                        object obj = Message;
-                        backgroundWorker3.ReportProgress(0, obj);
+                        Message = Value;
+                        backgroundWorker3.ReportProgress(0, Message);
                         output.Close();
                         inside = false;
 
@@ -2538,7 +2532,7 @@ y += 1;
         /// </summary>
         private void metroButton18_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = Imputimage;
+            pictureBox1.Image = InputImage;
             pictureBox1.Refresh();
 
             metroButton26.Enabled = false;
@@ -2593,20 +2587,20 @@ y += 1;
             panel3.Visible = false;
 
             Bitmap p = new Bitmap(pictureBox1.Image);
-            HorizontalBLock = (double)p.Width / (double)NumberpfBlocks;
-            VerticalBLock = (double)p.Height / (double)NumberpfBlocks;
+            HorizontalBlock = (double)p.Width / (double)NumberOfBlocks;
+            VerticalBlock = (double)p.Height / (double)NumberOfBlocks;
             using (Graphics g = Graphics.FromImage(p))
             {
                 using (Brush highlightBrush = new SolidBrush(System.Drawing.Color.FromArgb(210, 0, 0, 210)))
                 {
-                    for (int i = 0; i < YY; i++)
+                    for (int i = 0; i < DrivenTiles; i++)
                     {
                         DestinationPaintX[i] = DestinationPaintXTemp[i];
                         DestinationPaintY[i] = DestinationPaintYTemp[i];
                         // Drive's CleanCustomPath zeroed OverallTilesVisited, so the count ends
-                        // equal to YY.
+                        // equal to DrivenTiles.
                         OverallTilesVisited++;
-                        g.FillRectangle(highlightBrush, (float)(DestinationPaintX[i] * HorizontalBLock), (float)(DestinationPaintY[i] * VerticalBLock), (float)HorizontalBLock, (float)VerticalBLock);
+                        g.FillRectangle(highlightBrush, (float)(DestinationPaintX[i] * HorizontalBlock), (float)(DestinationPaintY[i] * VerticalBlock), (float)HorizontalBlock, (float)VerticalBlock);
                     }
                 }
             }

@@ -77,7 +77,7 @@ namespace Robotics.Tests
             return Run(() =>
             {
                 var box = Field<PictureBox>("pictureBox1");
-                int n = Field<int>("NumberpfBlocks");
+                int n = Field<int>("NumberOfBlocks");
                 double w = box.Width / n, h = box.Height / n;
                 return new MouseEventArgs(button, 1, (int)(x * w + w / 2), (int)(y * h + h / 2), 0);
             });

@@ -103,7 +103,7 @@ namespace Robotics.Tests
             studio.Call("metroButton13_Click");
             Thread.Sleep(300);
             Image shown = studio.Run(() => studio.Field<PictureBox>("pictureBox1").Image);
-            Image tile = studio.Run(() => studio.Field<List<Image>>("Inputlist")[0]);
+            Image tile = studio.Run(() => studio.Field<List<Image>>("FrameTiles")[0]);
             Thread.Sleep(1000);
             studio.Call("metroButton14_Click");
             Assert.True(Released(shown) && Released(tile));

@@ -49,7 +49,7 @@ namespace Robotics.Tests
         {
             studio.BuildLibrary();
             // Recognize leaves Save off while no tile image has been loaded, as on start.
-            studio.SetField("CEDDpnNew", null);
+            studio.SetField("NewTileDescriptor", null);
             studio.Recognize(3, "...");
             Assert.False(studio.Run(() => studio.Field<Control>("metroButton4").Enabled));
 

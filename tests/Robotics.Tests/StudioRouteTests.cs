@@ -62,7 +62,7 @@ namespace Robotics.Tests
             studio.Call("metroButton7_Click");
             Assert.Equal(start, studio.Run(() => studio.Field<PictureBox>("pictureBox5").Location));
             Assert.Equal(1, studio.Field<int>("Orientation"));
-            Assert.Equal(7, studio.Field<int>("YY"));
+            Assert.Equal(7, studio.Field<int>("DrivenTiles"));
             Assert.Equal(new[] { 0, 0, 0, 1, 2, 2, 2 }, studio.Field<int[]>("DestinationPaintXTemp").Take(7));
             Assert.Equal(new[] { 0, 1, 2, 2, 2, 1, 0 }, studio.Field<int[]>("DestinationPaintYTemp").Take(7));
             Assert.True(studio.Run(() => studio.Field<Control>("metroButton26").Enabled));
@@ -109,7 +109,7 @@ namespace Robotics.Tests
             Assert.NotSame(route, studio.Run(() => studio.Field<PictureBox>("pictureBox1").Image));
             Assert.False(studio.Run(() => studio.Field<Panel>("panel5").Enabled));
             Thread.Sleep(2600);
-            Assert.Same(studio.Field<Bitmap>("RemoveCheAt"), studio.Run(() => studio.Field<PictureBox>("pictureBox1").Image));
+            Assert.Same(studio.Field<Bitmap>("MapBeforeOptimum"), studio.Run(() => studio.Field<PictureBox>("pictureBox1").Image));
             Assert.True(studio.Run(() => studio.Field<Panel>("panel5").Enabled));
         }
 
